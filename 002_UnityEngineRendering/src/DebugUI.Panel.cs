@@ -1,0 +1,38 @@
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Attributes;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+namespace UnityEngine.Rendering
+{
+    public partial class DebugUI
+    {
+        public partial class Panel : Il2CppSystem.Object
+        {
+            public sealed partial class __c : Il2CppSystem.Object
+            {
+                /// <summary>
+                /// Exposes a native static field holding a cached Action over a panel. Reads and
+                /// writes go straight to the native field, so the value is shared with native code.
+                /// </summary>
+                public static unsafe Il2CppSystem.Action<DebugUI.Panel> __9__29_0
+                {
+                    get
+                    {
+                        IntPtr ptr;
+                        IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__29_0, (void*)&ptr);
+                        // A null native pointer maps to null; anything else is wrapped through the
+                        // object pool.
+                        return ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Action<DebugUI.Panel>>(ptr);
+                    }
+                    set
+                    {
+                        // Assigning null stores a null pointer, clearing the cached delegate.
+                        IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__29_0, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+                    }
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,120 @@
+namespace FMOD
+{    
+    public class Error : Il2CppSystem.Object
+    {
+        private static readonly nint NativeMethodInfoPtr_String_Public_Static_String_RESULT_0;
+        
+        private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+        
+        /// <summary>
+        /// Allocates the native object, then runs its parameterless native constructor on it; args
+        /// stays null because nothing is passed.
+        /// </summary>
+        [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
+        public unsafe Error() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<Error>.NativeClassPtr))
+        {
+            nint exc;
+            nint* args = null;
+            nint returnPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(FMOD.Error.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**)args), out exc);
+            // Rethrows any exception from the native constructor as a managed exception.
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+        
+        /// <summary>
+        /// Runs once before first use of Error and resolves the native class from FMODUnity.dll, so
+        /// that assembly must already be loaded in the game's runtime.
+        /// </summary>
+        static Error()
+        {
+            Il2CppInterop.Runtime.Il2CppClassPointerStore<Error>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("FMODUnity.dll", "FMOD", "Error");
+            // The class must be initialized before the lookups below, which all go through the
+            // class pointer stored above.
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<Error>.NativeClassPtr);
+            // Methods are found by metadata token, so these numbers hold only for the build of
+            // FMODUnity.dll they were read from.
+            FMOD.Error.NativeMethodInfoPtr_String_Public_Static_String_RESULT_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Error>.NativeClassPtr, 100664436);
+            FMOD.Error.NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Error>.NativeClassPtr, 100664437);
+        }
+        
+        /// <summary>
+        /// Wraps an existing native object; no native constructor runs.
+        /// </summary>
+        public Error(System.IntPtr pointer) : 
+                base(pointer)
+        {
+        }
+    }
+    
+}
+
+namespace FMOD.Studio
+{    
+    public class STUDIO_VERSION : Il2CppSystem.Object
+    {
+        
+        private static readonly nint NativeFieldInfoPtr_dll;
+        
+        private static readonly nint NativeFieldInfoPtr_dllSuffix;
+        
+        private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+        
+        [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
+        public unsafe STUDIO_VERSION() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::FMOD.Studio.STUDIO_VERSION>.NativeClassPtr))
+        {
+            nint exc;
+            nint* args = null;
+            nint returnPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::FMOD.Studio.STUDIO_VERSION.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**)args), out exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+        
+        static STUDIO_VERSION()
+        {
+            // Same order as in Error: class pointer, class init, then field lookups by name and
+            // the constructor by token.
+            Il2CppInterop.Runtime.Il2CppClassPointerStore<global::FMOD.Studio.STUDIO_VERSION>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("FMODUnity.dll", "FMOD.Studio", "STUDIO_VERSION");
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::FMOD.Studio.STUDIO_VERSION>.NativeClassPtr);
+            global::FMOD.Studio.STUDIO_VERSION.NativeFieldInfoPtr_dll = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::FMOD.Studio.STUDIO_VERSION>.NativeClassPtr, "dll");
+            global::FMOD.Studio.STUDIO_VERSION.NativeFieldInfoPtr_dllSuffix = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::FMOD.Studio.STUDIO_VERSION>.NativeClassPtr, "dllSuffix");
+            global::FMOD.Studio.STUDIO_VERSION.NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::FMOD.Studio.STUDIO_VERSION>.NativeClassPtr, 100664438);
+        }
+        
+        public STUDIO_VERSION(System.IntPtr pointer) : 
+                base(pointer)
+        {
+        }
+        
+        public static unsafe string dll
+        {
+            get
+            {
+                nint val;
+                // The address of val is passed so the runtime can write the native string pointer
+                // into it.
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(global::FMOD.Studio.STUDIO_VERSION.NativeFieldInfoPtr_dll, ((void*)(&val)));
+                return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(val);
+            }
+
+            set
+            {
+                // The string pointer itself is passed, not its address, as the runtime expects for
+                // reference-type static fields.
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(global::FMOD.Studio.STUDIO_VERSION.NativeFieldInfoPtr_dll, ((void*)((nint)Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value))));
+            }
+        }
+
+        public static unsafe string dllSuffix
+        {
+            get
+            {
+                nint val;
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(global::FMOD.Studio.STUDIO_VERSION.NativeFieldInfoPtr_dllSuffix, ((void*)(&val)));
+                return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(val);
+            }
+
+            set
+            {
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(global::FMOD.Studio.STUDIO_VERSION.NativeFieldInfoPtr_dllSuffix, ((void*)((nint)Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value))));
+            }
+        }
+    }
+}

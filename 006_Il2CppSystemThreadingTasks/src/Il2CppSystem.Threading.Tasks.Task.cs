@@ -1,0 +1,49 @@
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Attributes;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+using System;
+namespace Il2CppSystem.Threading.Tasks;
+
+public partial class Task : Il2CppSystem.Object
+{
+	/// <summary>
+	/// Static native method: invoked with a zero instance pointer and the task passed as the single
+	/// argument slot.
+	/// </summary>
+	[CallerCount(1)]
+	[CachedScanResults(RefRangeStart = 1800327, RefRangeEnd = 1800328, XrefRangeStart = 1800313, XrefRangeEnd = 1800327, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	public unsafe static bool AddToActiveTasks(Task task)
+	{
+		System.IntPtr intPtr = default(System.IntPtr);
+		void** intPtr2 = stackalloc void*[1];
+		intPtr2[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(task);
+		System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_AddToActiveTasks_Internal_Static_Boolean_Task_0, System.IntPtr.Zero, (void**)intPtr2, out intPtr);
+		// A native exception comes back through the out pointer and is rethrown here as a managed
+		// exception.
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		// The native call returns a boxed boolean, so the result is unboxed and read as a bool.
+		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
+	}
+
+	[CallerCount(0)]
+	public unsafe virtual void MarkAborted(ThreadAbortException e)
+	{
+		// Fails early if this wrapper has no native object, before any argument is marshalled.
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		System.IntPtr intPtr = default(System.IntPtr);
+		void** intPtr2 = stackalloc void*[1];
+		intPtr2[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(e);
+		IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_MarkAborted_Public_Virtual_Final_New_Void_ThreadAbortException_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+
+	public static Il2CppSystem.Threading.Tasks.Task<Il2CppSystem.Threading.Tasks.Task> WhenAny(params Il2CppSystem.Threading.Tasks.Task[] tasks)
+	{
+		// Copies the managed array into a native reference array so the array overload can be
+		// called.
+		return Il2CppSystem.Threading.Tasks.Task.WhenAny(new Il2CppReferenceArray<Il2CppSystem.Threading.Tasks.Task>(tasks));
+	}
+}

@@ -1,0 +1,150 @@
+using System;
+using Il2CppInterop.Common;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Attributes;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+using Il2CppInterop.Runtime.Runtime.VersionSpecific.Class;
+
+namespace SocketIOClient.Extensions
+{
+    public static class EventHandlerExtensions
+    {
+        /// <summary>
+        /// Generic overloads keep their method pointers per type argument in the
+        /// MethodInfoStoreGeneric classes below; these fields hold the open or non-generic
+        /// definitions.
+        /// </summary>
+        private static readonly IntPtr NativeMethodInfoPtr_TryInvoke_Public_Static_Void_EventHandler_1_T_Object_T_0;
+        private static readonly IntPtr NativeMethodInfoPtr_TryInvoke_Public_Static_Void_EventHandler_Object_EventArgs_0;
+        private static readonly IntPtr NativeMethodInfoPtr_TryInvoke_Public_Static_Void_Action_1_T_T_0;
+        private static readonly IntPtr NativeMethodInfoPtr_TryInvokeAsync_Public_Static_Task_Func_2_T_Task_T_0;
+
+        [CallerCount(0)]
+        public static unsafe void TryInvoke(this Il2CppSystem.EventHandler handler, Il2CppSystem.Object sender, Il2CppSystem.EventArgs args)
+        {
+            // Three slots in the native parameter order: handler, sender, args. Reordering them
+            // would bind values to the wrong parameters.
+            IntPtr* objPtr = stackalloc IntPtr[3];
+            *objPtr = IL2CPP.Il2CppObjectBaseToPtr(handler);
+            *(objPtr + 1) = IL2CPP.Il2CppObjectBaseToPtr(sender);
+            *(objPtr + 2) = IL2CPP.Il2CppObjectBaseToPtr(args);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryInvoke_Public_Static_Void_EventHandler_Object_EventArgs_0, IntPtr.Zero, (void**)objPtr, out var elementPtr_);
+            // Native exceptions from the handler or from the native TryInvoke are rethrown as
+            // managed exceptions.
+            Il2CppException.RaiseExceptionIfNecessary(elementPtr_);
+        }
+        
+        /// <summary>
+        /// Mirror of the native async state machine behind TryInvokeAsync; field accessors read the
+        /// native object's memory at offsets supplied by the runtime.
+        /// </summary>
+        [ObfuscatedName("SocketIOClient.Extensions.EventHandlerExtensions/<TryInvokeAsync>d__3`1")]
+        public sealed class _TryInvokeAsync_d__3<T> : Il2CppSystem.ValueType
+        {
+            private static readonly IntPtr NativeFieldInfoPtr___1__state;
+            private static readonly IntPtr NativeFieldInfoPtr___t__builder;
+            private static readonly IntPtr NativeFieldInfoPtr_func;
+            private static readonly IntPtr NativeFieldInfoPtr_arg1;
+            private static readonly IntPtr NativeFieldInfoPtr___u__1;
+            
+            public _TryInvokeAsync_d__3(IntPtr pointer) : base(pointer)
+            {
+            }
+            
+            /// <summary>
+            /// Allocates a fresh native instance of this type's class; the pointer constructor
+            /// above wraps one that already exists.
+            /// </summary>
+            public _TryInvokeAsync_d__3() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<_TryInvokeAsync_d__3<T>>.NativeClassPtr))
+            {
+            }
+            
+            public unsafe int __1__state
+            {
+                get
+                {
+                    // The field offset comes from the runtime at every access, so the layout is
+                    // never hard-coded.
+                    IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+                    return *(int*)ptr;
+                }
+                set
+                {
+                    *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
+                }
+            }
+            
+            public unsafe Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder __t__builder
+            {
+                get
+                {
+                    IntPtr arg = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder));
+                    // The builder is a value type, so it is boxed from the field's address and the
+                    // caller gets a boxed copy, not the field itself.
+                    return new Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder>.NativeClassPtr, arg));
+                }
+            }
+            
+            public unsafe Il2CppSystem.Func<T, Il2CppSystem.Threading.Tasks.Task> func
+            {
+                get
+                {
+                    IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_func));
+                    var intPtr = *(IntPtr*)ptr;
+                    // A zero field means no delegate is stored and yields null rather than a
+                    // wrapper around an empty pointer.
+                    return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<T, Il2CppSystem.Threading.Tasks.Task>>(intPtr);
+                }
+                set
+                {
+                    IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IntPtr pointer = (IntPtr)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_func));
+                    // Writes go through the write-barrier stub so the native garbage collector
+                    // records the new reference held by this object.
+                    IL2CPP.FieldWriteWbarrierStub(objectPtr, pointer, IL2CPP.Il2CppObjectBaseToPtr(value));
+                }
+            }
+            
+            public unsafe T arg1
+            {
+                get
+                {
+                    IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_arg1));
+                    // The value is read in place at the field address, whatever kind of type T is.
+                    return IL2CPP.PointerToValueGeneric<T>(ptr, true, false);
+                }
+            }
+            
+            public unsafe Il2CppSystem.Runtime.CompilerServices.TaskAwaiter __u__1
+            {
+                get
+                {
+                    IntPtr arg = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1));
+                    return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter>.NativeClassPtr, arg));
+                }
+            }
+        }
+
+        /// <summary>
+        /// A nested generic class gets its own static Pointer for each T, so each instantiation
+        /// caches its own native method pointer.
+        /// </summary>
+        private sealed class MethodInfoStoreGeneric_TryInvoke_Public_Static_Void_EventHandler_1_T_Object_T_0<T>
+        {
+            internal static IntPtr Pointer;
+        }
+        
+        private sealed class MethodInfoStoreGeneric_TryInvoke_Public_Static_Void_Action_1_T_T_0<T>
+        {
+            internal static IntPtr Pointer;
+        }
+        
+        private sealed class MethodInfoStoreGeneric_TryInvokeAsync_Public_Static_Task_Func_2_T_Task_T_0<T>
+        {
+            internal static IntPtr Pointer;
+        }
+    }
+}
