@@ -14,6 +14,16 @@ namespace Coffee.UISoftMask
 		private static readonly nint NativeMethodInfoPtr_SetMaterialDirtyEx_Public_Static_Void_Graphic_0;
 		private static readonly nint NativeMethodInfoPtr_GetComponentInParentEx_Public_Static_T_Component_Boolean_0;
 
+		static GraphicConnectorExtension()
+		{
+			// A static class can't be a type argument of the class pointer store, so its class
+			// pointer stays in a local; no line gives the tokens, so the methods are found by name.
+			nint klass = IL2CPP.GetIl2CppClass("Coffee.SoftMaskForUGUI.dll", "Coffee.UISoftMask", "GraphicConnectorExtension");
+			IL2CPP.il2cpp_runtime_class_init(klass);
+			NativeMethodInfoPtr_SetVerticesDirtyEx_Public_Static_Void_Graphic_0 = IL2CPP.GetIl2CppMethod(klass, false, "SetVerticesDirtyEx", "System.Void", "UnityEngine.UI.Graphic");
+			NativeMethodInfoPtr_SetMaterialDirtyEx_Public_Static_Void_Graphic_0 = IL2CPP.GetIl2CppMethod(klass, false, "SetMaterialDirtyEx", "System.Void", "UnityEngine.UI.Graphic");
+		}
+
 		[CallerCount(2)]
 		[CachedScanResults(RefRangeStart = 1678398, RefRangeEnd = 1678400, XrefRangeStart = 1678393, XrefRangeEnd = 1678398, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public static unsafe void SetVerticesDirtyEx(this Graphic graphic)

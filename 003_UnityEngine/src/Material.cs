@@ -2,6 +2,21 @@ namespace UnityEngine
 {
     public partial class Material : Object
     {
+        private static readonly nint NativeMethodInfoPtr_DisableLocalKeyword_Injected_Private_Void_byref_LocalKeyword_0;
+        private static readonly nint NativeMethodInfoPtr_IsLocalKeywordEnabled_Injected_Private_Boolean_byref_LocalKeyword_0;
+
+        static Material()
+        {
+            Il2CppInterop.Runtime.Il2CppClassPointerStore<Material>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Material");
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<Material>.NativeClassPtr);
+            NativeMethodInfoPtr_DisableLocalKeyword_Injected_Private_Void_byref_LocalKeyword_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Material>.NativeClassPtr, false, "DisableLocalKeyword_Injected", "System.Void", "UnityEngine.Rendering.LocalKeyword&");
+            NativeMethodInfoPtr_IsLocalKeywordEnabled_Injected_Private_Boolean_byref_LocalKeyword_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Material>.NativeClassPtr, false, "IsLocalKeywordEnabled_Injected", "System.Boolean", "UnityEngine.Rendering.LocalKeyword&");
+        }
+
+        public Material(System.IntPtr pointer) : base(pointer)
+        {
+        }
+
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1272700, XrefRangeEnd = 1272704, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void DisableLocalKeyword_Injected(ref UnityEngine.Rendering.LocalKeyword keyword)
