@@ -1,5 +1,5 @@
-// Stand-in for the proxies of mscorlib's delegate types: Delegate (Combine and Remove over native
-// invocation lists), MulticastDelegate and the generic Action types.
+// Stand-in for the proxy of mscorlib's System.Delegate: Combine and Remove build native delegates
+// over the invocation lists, as the native runtime does.
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
@@ -17,19 +17,5 @@ namespace Il2CppSystem
 
         public static Delegate Remove(Delegate source, Delegate value) =>
             Il2CppObjectPool.Get<Delegate>(GameAssembly.Runtime.RemoveDelegate(IL2CPP.Il2CppObjectBaseToPtr(source), IL2CPP.Il2CppObjectBaseToPtr(value)));
-    }
-
-    public class MulticastDelegate : Delegate
-    {
-        public MulticastDelegate(IntPtr pointer) : base(pointer)
-        {
-        }
-    }
-
-    public sealed class Action<T1, T2> : MulticastDelegate
-    {
-        public Action(IntPtr pointer) : base(pointer)
-        {
-        }
     }
 }

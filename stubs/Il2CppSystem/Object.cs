@@ -1,5 +1,4 @@
-// Stand-in for the proxies of mscorlib's System.Object, System.ValueType and System.Attribute, the
-// bases that the project's proxies derive from.
+// Stand-in for the proxy of mscorlib's System.Object, the base of every proxy.
 using System;
 using Il2CppInterop.Runtime.InteropTypes;
 
@@ -8,20 +7,6 @@ namespace Il2CppSystem
     public class Object : Il2CppObjectBase
     {
         public Object(IntPtr pointer) : base(pointer)
-        {
-        }
-    }
-
-    public class ValueType : Object
-    {
-        public ValueType(IntPtr pointer) : base(pointer)
-        {
-        }
-    }
-
-    public class Attribute : Object
-    {
-        public Attribute(IntPtr pointer) : base(pointer)
         {
         }
     }

@@ -1,4 +1,4 @@
-// Stand-in for the proxies of mscorlib's generic collections that proxies hold or return.
+// Stand-in for the proxy of mscorlib's System.Collections.Generic.Dictionary<TKey, TValue>.
 using System;
 
 namespace Il2CppSystem.Collections.Generic
