@@ -40,9 +40,9 @@ namespace MaterialTrack
         /// Reads the field directly. The RenderTextureCache property below goes through the native
         /// getter instead, and any logic in that getter runs only there.
         /// </summary>
-        public unsafe MaterialTrack.RenderTextureCache renderTextureCache { get { System.IntPtr ptr = *(System.IntPtr*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(RendererMixer.NativeFieldInfoPtr_renderTextureCache)); return ptr == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<MaterialTrack.RenderTextureCache>(ptr); } set { System.IntPtr object2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this); Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(object2, (IntPtr)((byte*)object2 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(RendererMixer.NativeFieldInfoPtr_renderTextureCache)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value)); } }
+        public unsafe global::MaterialTrack.RenderTextureCache renderTextureCache { get { System.IntPtr ptr = *(System.IntPtr*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(RendererMixer.NativeFieldInfoPtr_renderTextureCache)); return ptr == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<global::MaterialTrack.RenderTextureCache>(ptr); } set { System.IntPtr object2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this); Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(object2, (IntPtr)((byte*)object2 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(RendererMixer.NativeFieldInfoPtr_renderTextureCache)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value)); } }
 
-        public unsafe MaterialTrack.Texture2DCache texture2DCache { get { System.IntPtr ptr = *(System.IntPtr*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(RendererMixer.NativeFieldInfoPtr_texture2DCache)); return ptr == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<MaterialTrack.Texture2DCache>(ptr); } set { System.IntPtr object2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this); Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(object2, (IntPtr)((byte*)object2 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(RendererMixer.NativeFieldInfoPtr_texture2DCache)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value)); } }
+        public unsafe global::MaterialTrack.Texture2DCache texture2DCache { get { System.IntPtr ptr = *(System.IntPtr*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(RendererMixer.NativeFieldInfoPtr_texture2DCache)); return ptr == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<global::MaterialTrack.Texture2DCache>(ptr); } set { System.IntPtr object2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this); Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(object2, (IntPtr)((byte*)object2 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(RendererMixer.NativeFieldInfoPtr_texture2DCache)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value)); } }
 
         /// <summary>
         /// Calls the native getter on every access, and nothing is cached on this side. A native
@@ -57,16 +57,16 @@ namespace MaterialTrack
         /// Goes through the native virtual getter with no arguments. A zero return maps to null, so
         /// callers must handle a missing cache.
         /// </summary>
-        public virtual unsafe MaterialTrack.RenderTextureCache RenderTextureCache { [CallerCount(8), CachedScanResults(RefRangeStart = 72131, RefRangeEnd = 72139, XrefRangeStart = 72131, XrefRangeEnd = 72139, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0) ]
-         get { IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IntPtr obj0; void** args = null; IntPtr ret1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RenderTextureCache_Public_Virtual_Final_New_get_RenderTextureCache_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out obj0); Il2CppException.RaiseExceptionIfNecessary(obj0); return (IntPtr)ret1 == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<MaterialTrack.RenderTextureCache>(ret1); }
+        public virtual unsafe global::MaterialTrack.RenderTextureCache RenderTextureCache { [CallerCount(8), CachedScanResults(RefRangeStart = 72131, RefRangeEnd = 72139, XrefRangeStart = 72131, XrefRangeEnd = 72139, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0) ]
+         get { IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IntPtr obj0; void** args = null; IntPtr ret1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RenderTextureCache_Public_Virtual_Final_New_get_RenderTextureCache_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out obj0); Il2CppException.RaiseExceptionIfNecessary(obj0); return (IntPtr)ret1 == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<global::MaterialTrack.RenderTextureCache>(ret1); }
         }
 
         /// <summary>
         /// Same as RenderTextureCache. Prefer this over the texture2DCache field when the getter's
         /// own behaviour is wanted.
         /// </summary>
-        public virtual unsafe MaterialTrack.Texture2DCache Texture2DCache { [CallerCount(9), CachedScanResults(RefRangeStart = 91437, RefRangeEnd = 91446, XrefRangeStart = 91437, XrefRangeEnd = 91446, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0) ]
-         get { IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IntPtr obj0; void** args = null; IntPtr ret1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Texture2DCache_Public_Virtual_Final_New_get_Texture2DCache_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out obj0); Il2CppException.RaiseExceptionIfNecessary(obj0); return (IntPtr)ret1 == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<MaterialTrack.Texture2DCache>(ret1); }
+        public virtual unsafe global::MaterialTrack.Texture2DCache Texture2DCache { [CallerCount(9), CachedScanResults(RefRangeStart = 91437, RefRangeEnd = 91446, XrefRangeStart = 91437, XrefRangeEnd = 91446, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0) ]
+         get { IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IntPtr obj0; void** args = null; IntPtr ret1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Texture2DCache_Public_Virtual_Final_New_get_Texture2DCache_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out obj0); Il2CppException.RaiseExceptionIfNecessary(obj0); return (IntPtr)ret1 == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<global::MaterialTrack.Texture2DCache>(ret1); }
         }
 
         /// <summary>
@@ -111,7 +111,7 @@ namespace MaterialTrack
             /// Playable is a struct stored inline, so it is copied by value at the field offset. No
             /// write barrier is used, unlike the reference fields above.
             /// </summary>
-            public unsafe UnityEngine.Playables.Playable playable { get => *(UnityEngine.Playables.Playable*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(MaterialTrack.RendererMixer.__c__DisplayClass14_0.NativeFieldInfoPtr_playable)); set => *(UnityEngine.Playables.Playable*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(MaterialTrack.RendererMixer.__c__DisplayClass14_0.NativeFieldInfoPtr_playable)) = value; }
+            public unsafe UnityEngine.Playables.Playable playable { get => *(UnityEngine.Playables.Playable*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::MaterialTrack.RendererMixer.__c__DisplayClass14_0.NativeFieldInfoPtr_playable)); set => *(UnityEngine.Playables.Playable*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::MaterialTrack.RendererMixer.__c__DisplayClass14_0.NativeFieldInfoPtr_playable)) = value; }
 
             [CallerCount(0)]
             public unsafe __c__DisplayClass14_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RendererMixer.__c__DisplayClass14_0>.NativeClassPtr))

@@ -10,6 +10,10 @@ using SM = UnityEngine.SceneManagement.SceneManager;
 public class RenderTextureCache : Il2CppSystem.Object 
 {
     public RenderTexture rt;
+
+    public RenderTextureCache(System.IntPtr pointer) : base(pointer)
+    {
+    }
 }
 
 public class Texture2DCache : Il2CppSystem.Object 
@@ -19,4 +23,8 @@ public class Texture2DCache : Il2CppSystem.Object
     /// The colour tex was made for, kept so the texture can be reused.
     /// </summary>
     public Color color;
+
+    public Texture2DCache(System.IntPtr pointer) : base(pointer)
+    {
+    }
 }
