@@ -28,16 +28,11 @@ namespace Timeline.Samples
         static QuaternionUtils()
         {
             // A static class cannot be a type argument of the class pointer store, so the class
-            // pointer stays in a local; every handle below is looked up from it.
+            // pointer stays in a local; the field handles below are looked up from it.
             System.IntPtr classPtr = IL2CPP.GetIl2CppClass("Timeline.Samples.Utilities.dll", "Timeline.Samples", "QuaternionUtils");
             IL2CPP.il2cpp_runtime_class_init(classPtr);
             NativeFieldInfoPtr_k_FloatMin = IL2CPP.GetIl2CppField(classPtr, "k_FloatMin");
             NativeFieldInfoPtr_zero = IL2CPP.GetIl2CppField(classPtr, "zero");
-            // No tokens are known for these methods, so they are found by name and signature.
-            NativeMethodInfoPtr_Scale_Public_Static_Quaternion_Quaternion_Single_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Scale", "UnityEngine.Quaternion", "UnityEngine.Quaternion", "System.Single");
-            NativeMethodInfoPtr_NormalizeSafe_Public_Static_Quaternion_Quaternion_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "NormalizeSafe", "UnityEngine.Quaternion", "UnityEngine.Quaternion");
-            NativeMethodInfoPtr_Blend_Public_Static_Quaternion_Quaternion_Quaternion_Single_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Blend", "UnityEngine.Quaternion", "UnityEngine.Quaternion", "UnityEngine.Quaternion", "System.Single");
-            NativeMethodInfoPtr_Add_Public_Static_Quaternion_Quaternion_Quaternion_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Add", "UnityEngine.Quaternion", "UnityEngine.Quaternion", "UnityEngine.Quaternion");
         }
 
         public static unsafe float k_FloatMin
