@@ -10,3 +10,4 @@ namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.PointerInfo { }
 namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.PropertyInfo { }
 namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.Type { }
 namespace Il2CppInterop.Runtime.Startup { }
+namespace Il2CppInterop.Runtime.InteropTypes.Fields { }

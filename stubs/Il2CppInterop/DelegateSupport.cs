@@ -41,13 +41,17 @@ namespace Il2CppInterop.Runtime
         {
             if (type == typeof(string))
                 return IL2CPP.Il2CppStringToManaged(argument);
-            var convert = type.IsValueType ? nameof(ReadValue) : nameof(Il2CppObjectPool.Get);
-            var owner = type.IsValueType ? typeof(DelegateSupport) : typeof(Il2CppObjectPool);
+            var convert = type.IsValueType ? nameof(ReadValue)
+                : typeof(Il2CppSystem.ValueType).IsAssignableFrom(type) ? nameof(BoxValue) : nameof(Il2CppObjectPool.Get);
+            var owner = convert == nameof(Il2CppObjectPool.Get) ? typeof(Il2CppObjectPool) : typeof(DelegateSupport);
             return owner.GetMethod(convert, BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic)
                 .MakeGenericMethod(type).Invoke(null, [argument]);
         }
 
         private static T ReadValue<T>(IntPtr data) => Unsafe.Read<T>((void*)data);
+
+        // The proxy class of a native value type (a generic struct) wraps a box of the data passed.
+        private static T BoxValue<T>(IntPtr data) => Il2CppObjectPool.Get<T>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<T>.NativeClassPtr, data));
 
         private static IntPtr ToNative(object result) => result switch
         {
