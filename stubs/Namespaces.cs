@@ -2,6 +2,7 @@
 namespace Il2CppInterop.Common { }
 namespace Il2CppInterop.Runtime.Attributes { }
 namespace Il2CppInterop.Runtime.Injection { }
+namespace Il2CppInterop.Runtime.InteropTypes.Fields { }
 namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.Class { }
 namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.FieldInfo { }
 namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.MethodInfo { }
@@ -10,4 +11,3 @@ namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.PointerInfo { }
 namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.PropertyInfo { }
 namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.Type { }
 namespace Il2CppInterop.Runtime.Startup { }
-namespace Il2CppInterop.Runtime.InteropTypes.Fields { }
