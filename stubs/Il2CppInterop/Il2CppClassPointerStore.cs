@@ -28,7 +28,10 @@ namespace Il2CppInterop.Runtime
 
     internal static class Il2CppClassPointerStore
     {
-        private static readonly IntPtr[] NoClasses = [];
+        // The class that T's own store holds, so a proxy argument or outer class is the one its
+        // static constructor binds.
+        private static IntPtr StoredClassOf(Type type) =>
+            (IntPtr)typeof(Il2CppClassPointerStore<>).MakeGenericType(type).GetProperty("NativeClassPtr").GetValue(null);
 
         internal static IntPtr ClassOf(Type type)
         {
@@ -45,7 +48,7 @@ namespace Il2CppInterop.Runtime
                     taken = outer.GetGenericArguments().Length;
                     outer = outer.MakeGenericType(arguments[..taken]);
                 }
-                klass = IL2CPP.GetIl2CppNestedType(ClassOf(outer), type.Name);
+                klass = IL2CPP.GetIl2CppNestedType(outer.IsGenericTypeDefinition ? ClassOf(outer) : StoredClassOf(outer), type.Name);
             }
             else
             {
@@ -55,7 +58,7 @@ namespace Il2CppInterop.Runtime
                     ns = ns["Il2Cpp".Length..];
                 klass = IL2CPP.GetIl2CppClass(assembly, ns, type.Name);
             }
-            return taken == arguments.Length ? klass : GameAssembly.Runtime.MakeGenericClass(klass, arguments[taken..].Select(ClassOf).ToArray());
+            return taken == arguments.Length ? klass : GameAssembly.Runtime.MakeGenericClass(klass, arguments[taken..].Select(StoredClassOf).ToArray());
         }
     }
 }
