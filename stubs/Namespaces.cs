@@ -11,3 +11,14 @@ namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.PointerInfo { }
 namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.PropertyInfo { }
 namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.Type { }
 namespace Il2CppInterop.Runtime.Startup { }
+namespace Il2CppInterop.Common.EnumTypes { }
+namespace Il2CppSystem.Collections.Specialized { }
+namespace Il2CppSystem.ComponentModel { }
+namespace Il2CppSystem.Diagnostics.CodeAnalysis { }
+namespace Il2CppSystem.IO { }
+namespace Il2CppSystem.Net.Http { }
+namespace Il2CppSystem.Net.NetworkInformation { }
+namespace Il2CppSystem.Runtime.ExceptionServices { }
+namespace Il2CppSystem.Runtime.Serialization { }
+namespace Il2CppSystem.Runtime.Versioning { }
+namespace Il2CppSystem.Text.RegularExpressions { }

@@ -76,6 +76,12 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
         {
         }
 
+        // An int size, as in new Il2CppReferenceArray<T>(0), would otherwise bind to the pointer
+        // constructor now that IntPtr is nint.
+        public Il2CppReferenceArray(int size) : this((long)size)
+        {
+        }
+
         public Il2CppReferenceArray(T[] array) : this(array.LongLength)
         {
             for (var i = 0; i < array.Length; i++)

@@ -17,6 +17,18 @@ namespace SocketIOClient.Extensions
         private static readonly IntPtr NativeMethodInfoPtr_TryDispose_Public_Static_Void_CancellationTokenSource_0;
         private static readonly IntPtr NativeMethodInfoPtr_TryCancel_Public_Static_Void_CancellationTokenSource_0;
 
+        /// <summary>
+        /// A static class can't be a type argument of the class pointer store, so the class
+        /// pointer stays in a local; the methods are found by name and signature.
+        /// </summary>
+        static CancellationTokenSourceExtensions()
+        {
+            IntPtr klass = IL2CPP.GetIl2CppClass("SocketIOUnityAssembly.dll", "SocketIOClient.Extensions", "CancellationTokenSourceExtensions");
+            IL2CPP.il2cpp_runtime_class_init(klass);
+            NativeMethodInfoPtr_TryDispose_Public_Static_Void_CancellationTokenSource_0 = IL2CPP.GetIl2CppMethod(klass, false, "TryDispose", "System.Void", "System.Threading.CancellationTokenSource");
+            NativeMethodInfoPtr_TryCancel_Public_Static_Void_CancellationTokenSource_0 = IL2CPP.GetIl2CppMethod(klass, false, "TryCancel", "System.Void", "System.Threading.CancellationTokenSource");
+        }
+
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1639460, XrefRangeEnd = 1639464, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public static unsafe void TryDispose(this Il2CppSystem.Threading.CancellationTokenSource cts)

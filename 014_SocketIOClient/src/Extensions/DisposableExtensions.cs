@@ -16,6 +16,17 @@ namespace SocketIOClient.Extensions
         /// </summary>
         private static readonly IntPtr NativeMethodInfoPtr_TryDispose_Public_Static_Void_IDisposable_0;
 
+        /// <summary>
+        /// A static class can't be a type argument of the class pointer store, so the class
+        /// pointer stays in a local; the method is found by name and signature.
+        /// </summary>
+        static DisposableExtensions()
+        {
+            IntPtr klass = IL2CPP.GetIl2CppClass("SocketIOUnityAssembly.dll", "SocketIOClient.Extensions", "DisposableExtensions");
+            IL2CPP.il2cpp_runtime_class_init(klass);
+            NativeMethodInfoPtr_TryDispose_Public_Static_Void_IDisposable_0 = IL2CPP.GetIl2CppMethod(klass, false, "TryDispose", "System.Void", "System.IDisposable");
+        }
+
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1639466, XrefRangeEnd = 1639469, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public static unsafe void TryDispose(this Il2CppSystem.IDisposable disposable)

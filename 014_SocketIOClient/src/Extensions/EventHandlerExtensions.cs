@@ -22,6 +22,20 @@ namespace SocketIOClient.Extensions
         private static readonly IntPtr NativeMethodInfoPtr_TryInvoke_Public_Static_Void_Action_1_T_T_0;
         private static readonly IntPtr NativeMethodInfoPtr_TryInvokeAsync_Public_Static_Task_Func_2_T_Task_T_0;
 
+        /// <summary>
+        /// A static class can't be a type argument of the class pointer store, so the class
+        /// pointer stays in a local; the overloads are told apart by their signatures.
+        /// </summary>
+        static EventHandlerExtensions()
+        {
+            IntPtr klass = IL2CPP.GetIl2CppClass("SocketIOUnityAssembly.dll", "SocketIOClient.Extensions", "EventHandlerExtensions");
+            IL2CPP.il2cpp_runtime_class_init(klass);
+            NativeMethodInfoPtr_TryInvoke_Public_Static_Void_EventHandler_1_T_Object_T_0 = IL2CPP.GetIl2CppMethod(klass, true, "TryInvoke", "System.Void", "System.EventHandler<T>", "System.Object", "T");
+            NativeMethodInfoPtr_TryInvoke_Public_Static_Void_EventHandler_Object_EventArgs_0 = IL2CPP.GetIl2CppMethod(klass, false, "TryInvoke", "System.Void", "System.EventHandler", "System.Object", "System.EventArgs");
+            NativeMethodInfoPtr_TryInvoke_Public_Static_Void_Action_1_T_T_0 = IL2CPP.GetIl2CppMethod(klass, true, "TryInvoke", "System.Void", "System.Action<T>", "T");
+            NativeMethodInfoPtr_TryInvokeAsync_Public_Static_Task_Func_2_T_Task_T_0 = IL2CPP.GetIl2CppMethod(klass, true, "TryInvokeAsync", "System.Threading.Tasks.Task", "System.Func<T,System.Threading.Tasks.Task>", "T");
+        }
+
         [CallerCount(0)]
         public static unsafe void TryInvoke(this Il2CppSystem.EventHandler handler, Il2CppSystem.Object sender, Il2CppSystem.EventArgs args)
         {
@@ -49,6 +63,27 @@ namespace SocketIOClient.Extensions
             private static readonly IntPtr NativeFieldInfoPtr_func;
             private static readonly IntPtr NativeFieldInfoPtr_arg1;
             private static readonly IntPtr NativeFieldInfoPtr___u__1;
+
+            /// <summary>
+            /// The outer class is static, so its pointer is looked up here instead of read from
+            /// the class pointer store; the nested definition is then closed over T.
+            /// </summary>
+            static _TryInvokeAsync_d__3()
+            {
+                IntPtr outer = IL2CPP.GetIl2CppClass("SocketIOUnityAssembly.dll", "SocketIOClient.Extensions", "EventHandlerExtensions");
+                Il2CppClassPointerStore<_TryInvokeAsync_d__3<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(
+                    Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(outer, "<TryInvokeAsync>d__3`1")))
+                        .MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+                        {
+                            Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+                        })).TypeHandle.value);
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_TryInvokeAsync_d__3<T>>.NativeClassPtr);
+                NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_TryInvokeAsync_d__3<T>>.NativeClassPtr, "<>1__state");
+                NativeFieldInfoPtr___t__builder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_TryInvokeAsync_d__3<T>>.NativeClassPtr, "<>t__builder");
+                NativeFieldInfoPtr_func = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_TryInvokeAsync_d__3<T>>.NativeClassPtr, "func");
+                NativeFieldInfoPtr_arg1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_TryInvokeAsync_d__3<T>>.NativeClassPtr, "arg1");
+                NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_TryInvokeAsync_d__3<T>>.NativeClassPtr, "<>u__1");
+            }
             
             public _TryInvokeAsync_d__3(IntPtr pointer) : base(pointer)
             {

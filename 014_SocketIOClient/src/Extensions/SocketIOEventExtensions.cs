@@ -14,6 +14,18 @@ namespace SocketIOClient.Extensions
         private static readonly IntPtr NativeMethodInfoPtr_TryInvoke_Public_Static_Void_OnAnyHandler_String_SocketIOResponse_0;
         private static readonly IntPtr NativeMethodInfoPtr_TryInvoke_Public_Static_Void_Action_1_SocketIOResponse_SocketIOResponse_0;
 
+        /// <summary>
+        /// A static class can't be a type argument of the class pointer store, so the class
+        /// pointer stays in a local; the two overloads are told apart by their signatures.
+        /// </summary>
+        static SocketIOEventExtensions()
+        {
+            IntPtr klass = IL2CPP.GetIl2CppClass("SocketIOUnityAssembly.dll", "SocketIOClient.Extensions", "SocketIOEventExtensions");
+            IL2CPP.il2cpp_runtime_class_init(klass);
+            NativeMethodInfoPtr_TryInvoke_Public_Static_Void_OnAnyHandler_String_SocketIOResponse_0 = IL2CPP.GetIl2CppMethod(klass, false, "TryInvoke", "System.Void", "SocketIOClient.OnAnyHandler", "System.String", "SocketIOClient.SocketIOResponse");
+            NativeMethodInfoPtr_TryInvoke_Public_Static_Void_Action_1_SocketIOResponse_SocketIOResponse_0 = IL2CPP.GetIl2CppMethod(klass, false, "TryInvoke", "System.Void", "System.Action<SocketIOClient.SocketIOResponse>", "SocketIOClient.SocketIOResponse");
+        }
+
         [CallerCount(2)]
         [CachedScanResults(RefRangeStart = 1639477, RefRangeEnd = 1639479, XrefRangeStart = 1639476, XrefRangeEnd = 1639477, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public static unsafe void TryInvoke(this OnAnyHandler handler, string eventName, SocketIOResponse response)

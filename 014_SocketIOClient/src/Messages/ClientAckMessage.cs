@@ -14,7 +14,7 @@ public class ClientAckMessage : Il2CppSystem.Object
 {
     public virtual MessageType Type
     {
-        get;
+        get => MessageType.AckMessage;
     }
 
     public string Namespace { get; set; }
@@ -28,7 +28,7 @@ public class ClientAckMessage : Il2CppSystem.Object
 
     public string Json
     {
-        get;
+        get; set;
     }
 
     public int Id { get; set; }
@@ -46,12 +46,24 @@ public class ClientAckMessage : Il2CppSystem.Object
 
     public virtual TransportProtocol Protocol { get; set; }
 
+    /// <summary>
+    /// Takes an ack packet: "43", an optional "/namespace," prefix, the ack id, then the JSON array
+    /// of arguments. A packet of another type is left alone.
+    /// </summary>
     public virtual void Read(string msg)
     {
+        if (!msg.StartsWith("43"))
+            return;
+        int start = msg.IndexOf('[');
+        string head = msg.Substring(2, start - 2);
+        int comma = head.LastIndexOf(',');
+        Namespace = comma < 0 ? null : head.Substring(0, comma);
+        Id = int.Parse(head.Substring(comma + 1));
+        Json = msg.Substring(start);
     }
 
     public virtual string Write()
     {
-        return null;
+        return "43" + (string.IsNullOrEmpty(Namespace) ? "" : Namespace + ",") + Id + (Json ?? "[]");
     }
 }
