@@ -217,8 +217,8 @@ namespace SocketIOClient.Messages
 			{
 				// The offset is asked for on each access. The field holds a pointer to a native
 				// string, and a managed string is built from it each time.
-				byte* @field = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ErrorMessage.NativeFieldInfoPtr__Message_k__BackingField);
-				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)@field);
+				byte* field = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ErrorMessage.NativeFieldInfoPtr__Message_k__BackingField);
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)field);
 			}
 			set
 			{
@@ -234,8 +234,8 @@ namespace SocketIOClient.Messages
 		{
 			get
 			{
-				byte* @field = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ErrorMessage.NativeFieldInfoPtr__Namespace_k__BackingField);
-				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)@field);
+				byte* field = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ErrorMessage.NativeFieldInfoPtr__Namespace_k__BackingField);
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)field);
 			}
 			set
 			{
@@ -248,8 +248,8 @@ namespace SocketIOClient.Messages
 		{
 			get
 			{
-				byte* @field = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ErrorMessage.NativeFieldInfoPtr__OutgoingBytes_k__BackingField);
-				IntPtr intPtr = *(IntPtr*)@field;
+				byte* field = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ErrorMessage.NativeFieldInfoPtr__OutgoingBytes_k__BackingField);
+				IntPtr intPtr = *(IntPtr*)field;
 				// A zero pointer in the field maps to null instead of a wrapper around nothing.
 				return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Il2CppStructArray<byte>>>(intPtr) : null;
 			}
@@ -266,8 +266,8 @@ namespace SocketIOClient.Messages
 		{
 			get
 			{
-				byte* @field = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ErrorMessage.NativeFieldInfoPtr__IncomingBytes_k__BackingField);
-				IntPtr intPtr = *(IntPtr*)@field;
+				byte* field = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ErrorMessage.NativeFieldInfoPtr__IncomingBytes_k__BackingField);
+				IntPtr intPtr = *(IntPtr*)field;
 				return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Il2CppStructArray<byte>>>(intPtr) : null;
 			}
 			set
