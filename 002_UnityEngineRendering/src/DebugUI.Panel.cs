@@ -10,8 +10,35 @@ namespace UnityEngine.Rendering
     {
         public partial class Panel : Il2CppSystem.Object
         {
+            static Panel()
+            {
+                Il2CppClassPointerStore<Panel>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<DebugUI>.NativeClassPtr, "Panel");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Panel>.NativeClassPtr);
+            }
+
+            public Panel(IntPtr pointer) : base(pointer)
+            {
+            }
+
             public sealed partial class __c : Il2CppSystem.Object
             {
+                private static readonly IntPtr NativeFieldInfoPtr___9__29_0;
+
+                /// <summary>
+                /// The compiler-generated class is found by its native name through the panel's
+                /// class pointer.
+                /// </summary>
+                static __c()
+                {
+                    Il2CppClassPointerStore<__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Panel>.NativeClassPtr, "<>c");
+                    IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c>.NativeClassPtr);
+                    NativeFieldInfoPtr___9__29_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__29_0");
+                }
+
+                public __c(IntPtr pointer) : base(pointer)
+                {
+                }
+
                 /// <summary>
                 /// Exposes a native static field holding a cached Action over a panel. Reads and
                 /// writes go straight to the native field, so the value is shared with native code.

@@ -9,6 +9,26 @@ namespace Il2CppSystem.Threading.Tasks;
 
 public partial class Task : Il2CppSystem.Object
 {
+	private static readonly System.IntPtr NativeMethodInfoPtr_AddToActiveTasks_Internal_Static_Boolean_Task_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_MarkAborted_Public_Virtual_Final_New_Void_ThreadAbortException_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_WhenAny_Public_Static_Task_1_Task_Il2CppReferenceArray_1_Task_0;
+
+	static Task()
+	{
+		Il2CppClassPointerStore<Task>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Threading.Tasks", "Task");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Task>.NativeClassPtr);
+		// No line gives the tokens, so the methods are found by name and signature.
+		NativeMethodInfoPtr_AddToActiveTasks_Internal_Static_Boolean_Task_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Task>.NativeClassPtr, false, "AddToActiveTasks", "System.Boolean", "System.Threading.Tasks.Task");
+		NativeMethodInfoPtr_MarkAborted_Public_Virtual_Final_New_Void_ThreadAbortException_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Task>.NativeClassPtr, false, "MarkAborted", "System.Void", "System.Threading.ThreadAbortException");
+		NativeMethodInfoPtr_WhenAny_Public_Static_Task_1_Task_Il2CppReferenceArray_1_Task_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Task>.NativeClassPtr, false, "WhenAny", "System.Threading.Tasks.Task`1<System.Threading.Tasks.Task>", "System.Threading.Tasks.Task[]");
+	}
+
+	public Task(System.IntPtr pointer) : base(pointer)
+	{
+	}
+
 	/// <summary>
 	/// Static native method: invoked with a zero instance pointer and the task passed as the single
 	/// argument slot.
@@ -45,5 +65,19 @@ public partial class Task : Il2CppSystem.Object
 		// Copies the managed array into a native reference array so the array overload can be
 		// called.
 		return Il2CppSystem.Threading.Tasks.Task.WhenAny(new Il2CppReferenceArray<Il2CppSystem.Threading.Tasks.Task>(tasks));
+	}
+
+	/// <summary>
+	/// Static native method: the tasks go in the single argument slot as one native array.
+	/// </summary>
+	[CallerCount(0)]
+	public unsafe static Il2CppSystem.Threading.Tasks.Task<Il2CppSystem.Threading.Tasks.Task> WhenAny(Il2CppReferenceArray<Il2CppSystem.Threading.Tasks.Task> tasks)
+	{
+		System.IntPtr intPtr = default(System.IntPtr);
+		void** intPtr2 = stackalloc void*[1];
+		intPtr2[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(tasks);
+		System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_WhenAny_Public_Static_Task_1_Task_Il2CppReferenceArray_1_Task_0, System.IntPtr.Zero, (void**)intPtr2, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		return Il2CppObjectPool.Get<Il2CppSystem.Threading.Tasks.Task<Il2CppSystem.Threading.Tasks.Task>>(intPtr3);
 	}
 }

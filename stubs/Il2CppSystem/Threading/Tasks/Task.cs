@@ -1,11 +1,10 @@
-// Stand-in for the (IntPtr) constructor of the proxy of mscorlib's System.Threading.Tasks.Task,
-// which 006_Il2CppSystemThreadingTasks declares as a partial class; it goes once that folder is in
-// the build and gives the constructor itself.
+// Stand-in for the proxy of mscorlib's System.Threading.Tasks.Task<TResult>; the non-generic Task
+// is the project's own (006_Il2CppSystemThreadingTasks).
 using System;
 
 namespace Il2CppSystem.Threading.Tasks
 {
-    public partial class Task : Object
+    public class Task<TResult> : Task
     {
         public Task(IntPtr pointer) : base(pointer)
         {
