@@ -1,6 +1,7 @@
 // Namespaces that the proxies' using lines name and that nothing here provides.
 namespace Il2CppInterop.Common { }
 namespace Il2CppInterop.Runtime.Attributes { }
+namespace Il2CppInterop.Runtime.Il2CppDataStructures { }
 namespace Il2CppInterop.Runtime.Injection { }
 namespace Il2CppInterop.Runtime.InteropTypes.Fields { }
 namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.Class { }
@@ -16,7 +17,6 @@ namespace Il2CppSystem.Collections.Specialized { }
 namespace Il2CppSystem.ComponentModel { }
 namespace Il2CppSystem.Diagnostics.CodeAnalysis { }
 namespace Il2CppSystem.IO { }
-namespace Il2CppSystem.Net.Http { }
 namespace Il2CppSystem.Net.NetworkInformation { }
 namespace Il2CppSystem.Runtime.ExceptionServices { }
 namespace Il2CppSystem.Runtime.Serialization { }

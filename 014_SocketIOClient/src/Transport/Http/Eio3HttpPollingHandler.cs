@@ -14,7 +14,7 @@ namespace SocketIOClient.Transport.Http
     /// object through runtime invoke, so behaviour lives on the native side and this class only
     /// marshals arguments, results and exceptions.
     /// </summary>
-    public class Eio3HttpPollingHandler : global::SocketIOClient.Transport.Http.HttpPollingHandler
+    public class Eio3HttpPollingHandler : global::Il2CppSystem.Object
     {
         private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_IHttpClient_0;
         private static readonly global::System.IntPtr NativeMethodInfoPtr_PostAsync_Public_Virtual_Task_String_IEnumerable_1_Il2CppStructArray_1_Byte_CancellationToken_0;
@@ -28,7 +28,7 @@ namespace SocketIOClient.Transport.Http
         {
             // The adapter is passed as a raw native pointer. Any wrapper type accepted here must
             // map to a native object that implements the native IHttpClient.
-            var il2cpp_arg0 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(adapter);
+            var il2cpp_arg0 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)adapter);
             // The argument array lives on the stack and is valid only for this call. The runtime
             // reads it during the invoke and does not keep it.
             global::System.IntPtr* il2cpp_args = stackalloc global::System.IntPtr[1];
@@ -44,7 +44,7 @@ namespace SocketIOClient.Transport.Http
 
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1638709, XrefRangeEnd = 1638718, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
-        public override unsafe global::Il2CppSystem.Threading.Tasks.Task PostAsync(global::System.String uri, global::Il2CppSystem.Collections.Generic.IEnumerable<global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<byte>> bytes, global::Il2CppSystem.Threading.CancellationToken cancellationToken)
+        public virtual unsafe global::Il2CppSystem.Threading.Tasks.Task PostAsync(global::System.String uri, global::Il2CppSystem.Collections.Generic.IEnumerable<global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<byte>> bytes, global::Il2CppSystem.Threading.CancellationToken cancellationToken)
         {
             // The result is discarded. The call only makes the method throw early when this
             // wrapper has no native object, before any argument strings are allocated.
@@ -80,7 +80,7 @@ namespace SocketIOClient.Transport.Http
 
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1638728, XrefRangeEnd = 1638737, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
-        public override unsafe global::Il2CppSystem.Threading.Tasks.Task ProduceText(global::System.String text)
+        public virtual unsafe global::Il2CppSystem.Threading.Tasks.Task ProduceText(global::System.String text)
         {
             // The result is discarded. The call only makes the method throw early when this
             // wrapper has no native object, before the text is marshalled.
@@ -101,7 +101,7 @@ namespace SocketIOClient.Transport.Http
 
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1638737, XrefRangeEnd = 1638746, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
-        public override unsafe global::Il2CppSystem.Threading.Tasks.Task PostAsync(global::System.String uri, global::System.String content, global::Il2CppSystem.Threading.CancellationToken cancellationToken)
+        public virtual unsafe global::Il2CppSystem.Threading.Tasks.Task PostAsync(global::System.String uri, global::System.String content, global::Il2CppSystem.Threading.CancellationToken cancellationToken)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var il2cpp_arg0 = IL2CPP.ManagedStringToIl2Cpp(uri);

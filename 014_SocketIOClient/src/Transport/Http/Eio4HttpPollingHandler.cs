@@ -15,7 +15,7 @@ using Il2CppSystem.Text.RegularExpressions;
 
 namespace SocketIOClient.Transport.Http
 {
-    public class Eio4HttpPollingHandler : HttpPollingHandler
+    public class Eio4HttpPollingHandler : Il2CppSystem.Object
     {
         /// <summary>
         /// Native method handles cached once by the static constructor and shared by every
@@ -165,7 +165,7 @@ namespace SocketIOClient.Transport.Http
         }
         
         [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1638752, XrefRangeEnd = 1638761, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public override unsafe Il2CppSystem.Threading.Tasks.Task PostAsync(string uri, Il2CppSystem.Collections.Generic.IEnumerable<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<byte>> bytes, Il2CppSystem.Threading.CancellationToken cancellationToken)
+        public virtual unsafe Il2CppSystem.Threading.Tasks.Task PostAsync(string uri, Il2CppSystem.Collections.Generic.IEnumerable<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<byte>> bytes, Il2CppSystem.Threading.CancellationToken cancellationToken)
         {  
             // Throws early if this proxy no longer wraps a native object, before any argument is
             // converted.
@@ -198,7 +198,7 @@ namespace SocketIOClient.Transport.Http
         }
         
         [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1638761, XrefRangeEnd = 1638770, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public override unsafe Il2CppSystem.Threading.Tasks.Task ProduceText(string text)
+        public virtual unsafe Il2CppSystem.Threading.Tasks.Task ProduceText(string text)
         {   
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ptr;
