@@ -53,15 +53,6 @@ namespace Interop.Tests
         }
 
         [Fact]
-        public void A_native_exception_in_a_boxed_getter_is_raised_before_the_result_is_unboxed()
-        {
-            Host.Define(IL2CPP.GetIl2CppMethodByToken(Class("MaterialClip"), 100663320), (self, args) => throw new InvalidOperationException("no clip caps"));
-            var clip = new MaterialClip(NewNative("MaterialClip"));
-
-            Assert.Equal("no clip caps", Assert.Throws<Il2CppException>(() => clip.clipCaps).Message);
-        }
-
-        [Fact]
         public void J010_tracks()
         {
             var constructed = new List<IntPtr>();

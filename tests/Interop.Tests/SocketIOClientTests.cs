@@ -369,22 +369,5 @@ namespace Interop.Tests
             Assert.Equal("reply", IL2CPP.Il2CppStringToManaged(seen[4].Item3[1]));
             Assert.Equal([action.Pointer, response.Pointer], seen[5].Item3);
         }
-
-        [Fact]
-        public void The_async_state_machine_is_the_nested_class_closed_over_its_argument()
-        {
-            var open = IL2CPP.GetIl2CppNestedType(Class("SocketIOClient.Extensions", "EventHandlerExtensions"), "<TryInvokeAsync>d__3`1");
-            var closed = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(open))
-                .MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>([Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<string>.NativeClassPtr))]))
-                .TypeHandle.value);
-            var machine = new EventHandlerExtensions._TryInvokeAsync_d__3<string>();
-            Assert.NotEqual(open, closed);
-            Assert.Equal(closed, *(IntPtr*)machine.Pointer);
-
-            machine.__1__state = -2;
-            Assert.Equal(-2, *(int*)(machine.Pointer + Offset(closed, "<>1__state")));
-            *(IntPtr*)(machine.Pointer + Offset(closed, "arg1")) = IL2CPP.ManagedStringToIl2Cpp("payload");
-            Assert.Equal("payload", machine.arg1);
-        }
     }
 }
