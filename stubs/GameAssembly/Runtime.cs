@@ -11,10 +11,11 @@ namespace GameAssembly
     internal static unsafe class Runtime
     {
         // An object is a 16-byte header (class, monitor) followed by a fixed number of slots, one
-        // per field name, each large enough for any value a proxy reads in place.
+        // per distinct field name across the runtime, so that a class's fields and its bases' never
+        // share memory; each slot is large enough for any value a proxy reads in place.
         internal const int HeaderSize = 16;
         internal const int SlotSize = 32;
-        internal const int SlotCount = 64;
+        internal const int SlotCount = 256;
         // An array is the header, a bounds pointer and its length, then the elements.
         internal const int ArrayDataOffset = 32;
 
@@ -47,6 +48,7 @@ namespace GameAssembly
         private static readonly Dictionary<IntPtr, ClassInfo> Classes = new Dictionary<IntPtr, ClassInfo>();
         private static readonly Dictionary<IntPtr, IntPtr> ClassesByType = new Dictionary<IntPtr, IntPtr>();
         private static readonly Dictionary<IntPtr, FieldInfo> Fields = new Dictionary<IntPtr, FieldInfo>();
+        private static readonly Dictionary<string, uint> SlotOffsets = new Dictionary<string, uint>();
         private static readonly Dictionary<(IntPtr, string), IntPtr> MethodsByKey = new Dictionary<(IntPtr, string), IntPtr>();
         private static readonly Dictionary<IntPtr, MethodInfo> Methods = new Dictionary<IntPtr, MethodInfo>();
         private static readonly Dictionary<(IntPtr, IntPtr), IntPtr> Overrides = new Dictionary<(IntPtr, IntPtr), IntPtr>();
@@ -113,10 +115,14 @@ namespace GameAssembly
             {
                 if (!info.Fields.TryGetValue(name, out var field))
                 {
-                    if (info.Fields.Count == SlotCount)
-                        throw new InvalidOperationException($"{info.Name} has no room for field {name}");
+                    if (!SlotOffsets.TryGetValue(name, out var offset))
+                    {
+                        if (SlotOffsets.Count == SlotCount)
+                            throw new InvalidOperationException($"no room for field {name} of {info.Name}");
+                        SlotOffsets[name] = offset = (uint)(HeaderSize + SlotOffsets.Count * SlotSize);
+                    }
                     field = Allocate(8);
-                    Fields[field] = new FieldInfo { Offset = (uint)(HeaderSize + info.Fields.Count * SlotSize), Storage = Allocate(SlotSize) };
+                    Fields[field] = new FieldInfo { Offset = offset, Storage = Allocate(SlotSize) };
                     info.Fields[name] = field;
                 }
                 return field;
@@ -153,7 +159,8 @@ namespace GameAssembly
         internal static IntPtr NewObject(IntPtr klass)
         {
             Class(klass);
-            var obj = Allocate(HeaderSize + SlotCount * SlotSize);
+            // One slot more: a value's fields are read from its unboxed data, a header further on.
+            var obj = Allocate(HeaderSize + (SlotCount + 1) * SlotSize);
             *(IntPtr*)obj = klass;
             return obj;
         }

@@ -1,5 +1,5 @@
 // Replacement for the Il2CppInterop runtime's base of every proxy: the native object pointer it
-// stands for.
+// stands for, never 0.
 using System;
 using Il2CppInterop.Runtime.Runtime;
 
@@ -9,7 +9,10 @@ namespace Il2CppInterop.Runtime.InteropTypes
     {
         public Il2CppObjectBase(IntPtr pointer)
         {
+            if (pointer == IntPtr.Zero)
+                throw new NullReferenceException("a proxy needs a native object, not pointer 0");
             Pointer = pointer;
+            Il2CppObjectPool.Made(this);
         }
 
         public IntPtr Pointer { get; }

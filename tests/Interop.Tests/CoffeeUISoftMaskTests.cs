@@ -81,9 +81,8 @@ namespace Interop.Tests
         {
             var called = false;
             Host.Define(IL2CPP.GetIl2CppMethodByToken(EntryClass, 100663312), (self, args) => { called = true; return IntPtr.Zero; });
-            MaterialEntry missing = null;
 
-            Assert.Throws<NullReferenceException>(() => missing.Release());
+            Assert.Throws<NullReferenceException>(() => new MaterialEntry(IntPtr.Zero).Release());
             Assert.False(called);
         }
     }

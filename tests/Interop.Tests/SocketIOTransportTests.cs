@@ -173,6 +173,7 @@ namespace Interop.Tests
             Host.Define(Token(httpClass, 100663586), (self, args) =>
             {
                 Record("ctor", 2)(self, args);
+                *Field(self, baseClass, "<Options>k__BackingField") = (IntPtr)args[0];
                 *Field(self, httpClass, "_pollingHandler") = (IntPtr)args[1];
                 return IntPtr.Zero;
             });
@@ -182,11 +183,12 @@ namespace Interop.Tests
                 Host.Define(Token(httpClass, id), Record(name, argc, task.Pointer));
             Host.Define(Token(baseClass, 100663431), Record("BaseTransport's ConnectAsync", 2, task.Pointer));
 
-            // The handler is the managed HttpPollingHandler, handed on as the native object it has.
+            // The handler is the managed HttpPollingHandler, handed on as the native object it has
+            // and handed back itself.
             var handler = Named("handler", new Polling(new Client()));
             var options = Named("options", new TransportOptions(New<TransportOptions>()));
             var transport = Named("transport", new HttpTransport(options, handler));
-            Assert.Equal(handler.Pointer, transport._pollingHandler.Pointer);
+            Assert.Same(handler, transport._pollingHandler);
             Assert.Equal(TransportProtocol.Polling, ((BaseTransport)transport).Protocol);
 
             transport._dirty = true;
@@ -199,6 +201,8 @@ namespace Interop.Tests
             transport._pollingTokenSource = polling;
             Assert.Equal(sendLock.Pointer, transport._sendLock.Pointer);
             Assert.Equal(polling.Pointer, *Field(transport.Pointer, httpClass, "_pollingTokenSource"));
+            // The transport's own fields lie apart from those it inherits.
+            Assert.Equal(options.Pointer, transport._Options_k__BackingField.Pointer);
             transport._pollingHandler = null;
             Assert.Null(transport._pollingHandler);
 
