@@ -159,8 +159,7 @@ namespace GameAssembly
         internal static IntPtr NewObject(IntPtr klass)
         {
             Class(klass);
-            // One slot more: a value's fields are read from its unboxed data, a header further on.
-            var obj = Allocate(HeaderSize + (SlotCount + 1) * SlotSize);
+            var obj = Allocate(HeaderSize + SlotCount * SlotSize);
             *(IntPtr*)obj = klass;
             return obj;
         }
