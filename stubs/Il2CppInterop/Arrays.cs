@@ -20,6 +20,13 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
         protected static IntPtr NewArray(long length, int elementSize) =>
             GameAssembly.Runtime.NewArray(Il2CppClassPointerStore<T>.NativeClassPtr, length, elementSize);
 
+        // Fills a new native array from a managed one of the same length.
+        protected void CopyFrom(T[] array)
+        {
+            for (var i = 0; i < array.Length; i++)
+                this[i] = array[i];
+        }
+
         protected IntPtr ElementPointer(int index, int elementSize)
         {
             if (index < 0 || index >= Length)
@@ -53,8 +60,7 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
 
         public Il2CppStructArray(T[] array) : this(array.LongLength)
         {
-            for (var i = 0; i < array.Length; i++)
-                this[i] = array[i];
+            CopyFrom(array);
         }
 
         public override T this[int index]
@@ -84,8 +90,7 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
 
         public Il2CppReferenceArray(T[] array) : this(array.LongLength)
         {
-            for (var i = 0; i < array.Length; i++)
-                this[i] = array[i];
+            CopyFrom(array);
         }
 
         public override T this[int index]
@@ -109,8 +114,7 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
 
         public Il2CppStringArray(string[] array) : this(array.LongLength)
         {
-            for (var i = 0; i < array.Length; i++)
-                this[i] = array[i];
+            CopyFrom(array);
         }
 
         public override string this[int index]
