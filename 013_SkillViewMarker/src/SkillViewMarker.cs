@@ -415,7 +415,7 @@ public class SkillViewJumpMarker : UnityEngine.Timeline.Marker
     /// <summary>
     /// Link to another marker held as a native object reference.
     /// </summary>
-    public unsafe global::SkillViewMarker.SkillViewJumpMarker _desti
+    public unsafe global::SkillViewMarker.SkillViewDestinationMarker _desti
     {
         get
         {
@@ -423,7 +423,7 @@ public class SkillViewJumpMarker : UnityEngine.Timeline.Marker
             nint intPtr2 = *(nint*)intPtr;
             // A zero field maps to null. Otherwise the object pool supplies a managed wrapper for
             // the native object.
-            return ((intPtr2 != 0) ? global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::SkillViewMarker.SkillViewJumpMarker>(intPtr2) : null);
+            return ((intPtr2 != 0) ? global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::SkillViewMarker.SkillViewDestinationMarker>(intPtr2) : null);
         }
         set
         {

@@ -59,7 +59,8 @@ namespace Interop.Tests
             var color = new Color { r = 0.1f, g = 0.2f, b = 0.3f, a = 0.4f };
 
             var jump = new SkillViewJumpMarker();
-            var next = new SkillViewJumpMarker();
+            // The link is to a destination marker, which it hands back as one.
+            var desti = new SkillViewDestinationMarker(IL2CPP.il2cpp_object_new(Class("SkillViewDestinationMarker"))) { jumpedLabelName = "dest" };
             Assert.Equal(-1, jump.curCoinIndex);
             jump.JumpLabel = "to";
             jump.curCoinIndex = 3;
@@ -68,14 +69,14 @@ namespace Interop.Tests
             jump.retroactive = true;
             jump.color = color;
             jump.description = "jump";
-            jump._desti = next;
+            jump._desti = desti;
             jump._id_k__BackingField = new PropertyName { id = 11 };
-            Assert.Equal(("to", 3, 1.5f, true, false, true, color, false, "jump", next.Pointer, 11),
+            Assert.Equal(("to", 3, 1.5f, true, false, true, color, false, "jump", "dest", 11),
                 (jump.JumpLabel, jump.curCoinIndex, jump.coinRollingTime, jump.emitInEditor, jump.emitOnce, jump.retroactive, jump.color,
-                    jump.showLineOverlay, jump.description, jump._desti.Pointer, jump.id.id));
+                    jump.showLineOverlay, jump.description, jump._desti.jumpedLabelName, jump.id.id));
             Assert.Equal(color, *(Color*)Field(jump.Pointer, jumpName, "color"));
-            Assert.Equal(next.Pointer, *(IntPtr*)Field(jump.Pointer, jumpName, "_desti"));
-            Assert.Null(next._desti);
+            Assert.Equal(desti.Pointer, *(IntPtr*)Field(jump.Pointer, jumpName, "_desti"));
+            Assert.Null(new SkillViewJumpMarker()._desti);
 
             var coin = new SkillViewNextCoinMarker();
             Assert.Equal(0.5f, coin.coinRollingTime);

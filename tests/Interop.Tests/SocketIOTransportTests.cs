@@ -299,7 +299,7 @@ namespace Interop.Tests
             Assert.Matches(@"^GET http://localhost/socket\.io/\?EIO=3&[A-Za-z0-9]{7}=[A-Za-z0-9]{7}$", client.Log[2]);
             Assert.Matches(@"^GET http://localhost/socket\.io/\?[A-Za-z0-9]{7}=[A-Za-z0-9]{7}$", client.Log[3]);
             Assert.NotEqual(client.Log[2][^15..], client.Log[3][^15..]);
-            Assert.Equal(["POST http://localhost/socket.io/?EIO=3 application/octet-stream 1:6", "DELETE http://localhost/socket.io/  "], client.Log.Skip(4));
+            Assert.Equal(["POST http://localhost/socket.io/?EIO=3 text/plain 1:6", "DELETE http://localhost/socket.io/  "], client.Log.Skip(4));
 
             client.Replies.Enqueue(Reply([0, 9, 0xFF, (byte)'4', (byte)'0'], "application/octet-stream"));
             await Assert.ThrowsAsync<FormatException>(() => handler.GetAsync("http://localhost/socket.io/", CancellationToken.None));

@@ -57,7 +57,7 @@ public abstract class HttpPollingHandler : IHttpPollingHandler
     public virtual async Task PostAsync(string uri, string content, CancellationToken cancellationToken)
     {
         var req = new HttpRequestMessage(HttpMethod.Post, uri);
-        req.Content = new StringContent(content, HttpClient.Encoding, "application/octet-stream");
+        req.Content = new StringContent(content, HttpClient.Encoding, "text/plain");
         var res = await HttpClient.SendAsync(req, cancellationToken).ConfigureAwait(false);
         await ProduceMessageAsync(res).ConfigureAwait(false);
     }
