@@ -18,11 +18,11 @@ namespace SocketIOClient
     {
       // The native object already exists here; this runs its constructor with the message and
       // inner exception.
-      var voidPointerArray = stackalloc void*[2];
-      voidPointerArray[0] = (void*) Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(message);
+      var args = stackalloc void*[2];
+      args[0] = (void*) Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(message);
       // A null inner exception is passed as a zero pointer.
-      voidPointerArray[1] = (void*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) innerException);
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ConnectionException.NativeMethodInfoPtr__ctor_Public_Void_String_Exception_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), voidPointerArray, out var exc);
+      args[1] = (void*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(innerException);
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ConnectionException.NativeMethodInfoPtr__ctor_Public_Void_String_Exception_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out var exc);
       Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

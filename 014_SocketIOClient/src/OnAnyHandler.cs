@@ -15,12 +15,12 @@ namespace SocketIOClient
       string eventName,
       SocketIOResponse response)
     {
-      Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
-      var voidPointerArray = stackalloc void*[2];
-      voidPointerArray[0] = (void*) Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(eventName);
+      Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+      var args = stackalloc void*[2];
+      args[0] = (void*) Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(eventName);
       // A null response is passed as a zero pointer rather than rejected.
-      voidPointerArray[1] = (void*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) response);
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(OnAnyHandler.NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_String_SocketIOResponse_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), voidPointerArray, out var exc);
+      args[1] = (void*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(response);
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(OnAnyHandler.NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_String_SocketIOResponse_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out var exc);
       // Native exceptions are only captured in exc; this rethrows them on the managed side.
       Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -41,17 +41,17 @@ namespace SocketIOClient
     public static implicit operator OnAnyHandler(System.Action<string, SocketIOResponse> action)
     {
       // Wraps a managed Action so native code can call it through this delegate type.
-      return Il2CppInterop.Runtime.DelegateSupport.ConvertDelegate<OnAnyHandler>((System.Delegate) action);
+      return Il2CppInterop.Runtime.DelegateSupport.ConvertDelegate<OnAnyHandler>(action);
     }
 
     public static OnAnyHandler operator +(OnAnyHandler left, OnAnyHandler right)
     {
-      return ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) Il2CppSystem.Delegate.Combine((Il2CppSystem.Delegate) left, (Il2CppSystem.Delegate) right)).Cast<OnAnyHandler>();
+      return Il2CppSystem.Delegate.Combine(left, right).Cast<OnAnyHandler>();
     }
 
     public static OnAnyHandler operator -(OnAnyHandler left, OnAnyHandler right)
     {
-      var remaining = Il2CppSystem.Delegate.Remove((Il2CppSystem.Delegate) left, (Il2CppSystem.Delegate) right);
+      var remaining = Il2CppSystem.Delegate.Remove(left, right);
       // Remove yields null once nothing is left, and that null is returned instead of cast.
       return remaining?.Cast<OnAnyHandler>();
     }

@@ -53,7 +53,7 @@ public class SocketIOUnity : SocketIOClient.SocketIO
 				nint exc;
 				// Runs the native constructor on the object just allocated by the chained
 				// constructor.
-				nint* 	args 	= null 	;nint 	intPtr 	= IL2CPP.il2cpp_runtime_invoke	(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+				nint* 	args 	= null 	;IL2CPP.il2cpp_runtime_invoke	(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 		
@@ -81,30 +81,28 @@ public class SocketIOUnity : SocketIOClient.SocketIO
 		{
 			[CallerCount(0)]
 			get {
-				nint value2;
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, &value2);
-				nint value = value2;
+				nint fieldValue;
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, &fieldValue);
 				// A zero native pointer comes back as null; otherwise the pooled wrapper for that
 				// pointer is returned.
-				return (value == 0) ? null : Il2CppObjectPool.Get<SocketIOUnity.__c>(value);
+				return (fieldValue == 0) ? null : Il2CppObjectPool.Get<SocketIOUnity.__c>(fieldValue);
 			}
 			[CallerCount(0)]
 			set {
-				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9, (void*)(nint)IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 		public static unsafe Il2CppSystem.Action<Il2CppSystem.Threading.Tasks.Task> __9__9_0
 		{
 			[CallerCount(0)]
 			get {
-				nint value2;
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__9_0, &value2);
-				nint value = value2;
-				return (value == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Action<Il2CppSystem.Threading.Tasks.Task>>(value);
+				nint fieldValue;
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__9_0, &fieldValue);
+				return (fieldValue == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Action<Il2CppSystem.Threading.Tasks.Task>>(fieldValue);
 			}
 			[CallerCount(0)]
 			set {
-				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__9_0, (void*)(nint)IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__9_0, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -143,13 +141,13 @@ public class SocketIOUnity : SocketIOClient.SocketIO
 			// The field is read at its native offset inside the wrapped object, so the getter
 			// reflects whatever the native side last stored, and the setter writes straight into
 			// native memory.
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_unityThreadScope));
-			return *(SocketIOUnity.UnityThreadScope*)((void*)intPtr);
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_unityThreadScope));
+			return *(SocketIOUnity.UnityThreadScope*)((void*)fieldAddress);
 		}
 		[CallerCount(0)]
 		set {
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_unityThreadScope));
-			*(SocketIOUnity.UnityThreadScope*)((void*)intPtr) = value;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_unityThreadScope));
+			*(SocketIOUnity.UnityThreadScope*)((void*)fieldAddress) = value;
 		}
 	}
 

@@ -37,11 +37,11 @@ namespace SocketIOClient.Extensions
             // invoke passes IntPtr.Zero as the target.
             IntPtr* args = stackalloc IntPtr[1];
             *args = IL2CPP.Il2CppObjectBaseToPtr(cts);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryDispose_Public_Static_Void_CancellationTokenSource_0, IntPtr.Zero, (void**)args, out var elementPtr_);
-            // Any exception thrown by the native method comes back through elementPtr_ and is
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryDispose_Public_Static_Void_CancellationTokenSource_0, IntPtr.Zero, (void**)args, out var exception);
+            // Any exception thrown by the native method comes back through exception and is
             // rethrown here as a managed exception, so native failures are passed on, not
             // swallowed.
-            Il2CppException.RaiseExceptionIfNecessary(elementPtr_);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
@@ -52,8 +52,8 @@ namespace SocketIOClient.Extensions
             // native object pointer.
             IntPtr* args = stackalloc IntPtr[1];
             *args = IL2CPP.Il2CppObjectBaseToPtr(cts);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryCancel_Public_Static_Void_CancellationTokenSource_0, IntPtr.Zero, (void**)args, out var elementPtr_);
-            Il2CppException.RaiseExceptionIfNecessary(elementPtr_);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryCancel_Public_Static_Void_CancellationTokenSource_0, IntPtr.Zero, (void**)args, out var exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }
 }

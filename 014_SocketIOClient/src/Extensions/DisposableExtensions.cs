@@ -35,9 +35,9 @@ namespace SocketIOClient.Extensions
             // whatever pointer Il2CppObjectBaseToPtr yields for it.
             IntPtr* args = stackalloc IntPtr[1];
             *args = IL2CPP.Il2CppObjectBaseToPtr(disposable);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryDispose_Public_Static_Void_IDisposable_0, IntPtr.Zero, (void**)args, out var elementPtr_);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryDispose_Public_Static_Void_IDisposable_0, IntPtr.Zero, (void**)args, out var exception);
             // A native exception surfaces here as a managed one, so callers still see failures.
-            Il2CppException.RaiseExceptionIfNecessary(elementPtr_);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }
 }

@@ -41,14 +41,14 @@ namespace SocketIOClient.Extensions
         {
             // Three slots in the native parameter order: handler, sender, args. Reordering them
             // would bind values to the wrong parameters.
-            IntPtr* objPtr = stackalloc IntPtr[3];
-            *objPtr = IL2CPP.Il2CppObjectBaseToPtr(handler);
-            *(objPtr + 1) = IL2CPP.Il2CppObjectBaseToPtr(sender);
-            *(objPtr + 2) = IL2CPP.Il2CppObjectBaseToPtr(args);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryInvoke_Public_Static_Void_EventHandler_Object_EventArgs_0, IntPtr.Zero, (void**)objPtr, out var elementPtr_);
+            IntPtr* nativeArgs = stackalloc IntPtr[3];
+            *nativeArgs = IL2CPP.Il2CppObjectBaseToPtr(handler);
+            *(nativeArgs + 1) = IL2CPP.Il2CppObjectBaseToPtr(sender);
+            *(nativeArgs + 2) = IL2CPP.Il2CppObjectBaseToPtr(args);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryInvoke_Public_Static_Void_EventHandler_Object_EventArgs_0, IntPtr.Zero, (void**)nativeArgs, out var exception);
             // Native exceptions from the handler or from the native TryInvoke are rethrown as
             // managed exceptions.
-            Il2CppException.RaiseExceptionIfNecessary(elementPtr_);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -103,8 +103,8 @@ namespace SocketIOClient.Extensions
                 {
                     // The field offset comes from the runtime at every access, so the layout is
                     // never hard-coded.
-                    IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
-                    return *(int*)ptr;
+                    IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+                    return *(int*)fieldAddress;
                 }
                 set
                 {
@@ -116,10 +116,10 @@ namespace SocketIOClient.Extensions
             {
                 get
                 {
-                    IntPtr arg = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder));
+                    IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder));
                     // The builder is a value type, so it is boxed from the field's address and the
                     // caller gets a boxed copy, not the field itself.
-                    return new Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder>.NativeClassPtr, arg));
+                    return new Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder>.NativeClassPtr, fieldAddress));
                 }
             }
             
@@ -127,19 +127,19 @@ namespace SocketIOClient.Extensions
             {
                 get
                 {
-                    IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_func));
-                    var intPtr = *(IntPtr*)ptr;
+                    IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_func));
+                    var fieldValue = *(IntPtr*)fieldAddress;
                     // A zero field means no delegate is stored and yields null rather than a
                     // wrapper around an empty pointer.
-                    return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<T, Il2CppSystem.Threading.Tasks.Task>>(intPtr);
+                    return fieldValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<T, Il2CppSystem.Threading.Tasks.Task>>(fieldValue);
                 }
                 set
                 {
                     IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IntPtr pointer = (IntPtr)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_func));
+                    IntPtr fieldAddress = (IntPtr)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_func));
                     // Writes go through the write-barrier stub so the native garbage collector
                     // records the new reference held by this object.
-                    IL2CPP.FieldWriteWbarrierStub(objectPtr, pointer, IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.FieldWriteWbarrierStub(objectPtr, fieldAddress, IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             
@@ -147,9 +147,9 @@ namespace SocketIOClient.Extensions
             {
                 get
                 {
-                    IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_arg1));
+                    IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_arg1));
                     // The value is read in place at the field address, whatever kind of type T is.
-                    return IL2CPP.PointerToValueGeneric<T>(ptr, true, false);
+                    return IL2CPP.PointerToValueGeneric<T>(fieldAddress, true, false);
                 }
             }
             
@@ -157,8 +157,8 @@ namespace SocketIOClient.Extensions
             {
                 get
                 {
-                    IntPtr arg = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1));
-                    return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter>.NativeClassPtr, arg));
+                    IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1));
+                    return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter>.NativeClassPtr, fieldAddress));
                 }
             }
         }

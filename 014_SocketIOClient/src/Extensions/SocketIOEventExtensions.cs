@@ -36,10 +36,10 @@ namespace SocketIOClient.Extensions
             *args = IL2CPP.Il2CppObjectBaseToPtr(handler);
             *(args + 1) = IL2CPP.ManagedStringToIl2Cpp(eventName);
             *(args + 2) = IL2CPP.Il2CppObjectBaseToPtr(response);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryInvoke_Public_Static_Void_OnAnyHandler_String_SocketIOResponse_0, IntPtr.Zero, (void**)args, out var elementPtr_);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryInvoke_Public_Static_Void_OnAnyHandler_String_SocketIOResponse_0, IntPtr.Zero, (void**)args, out var exception);
             // Errors thrown inside the handler come back as managed exceptions here rather than
             // being lost.
-            Il2CppException.RaiseExceptionIfNecessary(elementPtr_);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(6)]
@@ -50,9 +50,9 @@ namespace SocketIOClient.Extensions
             IntPtr* args = stackalloc IntPtr[2];
             *args = IL2CPP.Il2CppObjectBaseToPtr(handler);
             *(args + 1) = IL2CPP.Il2CppObjectBaseToPtr(response);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryInvoke_Public_Static_Void_Action_1_SocketIOResponse_SocketIOResponse_0, IntPtr.Zero, (void**)args, out var elementPtr_);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryInvoke_Public_Static_Void_Action_1_SocketIOResponse_SocketIOResponse_0, IntPtr.Zero, (void**)args, out var exception);
             // A native exception raised by the callback is rethrown for the managed caller.
-            Il2CppException.RaiseExceptionIfNecessary(elementPtr_);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }
 }

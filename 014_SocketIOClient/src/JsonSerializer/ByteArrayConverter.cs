@@ -25,11 +25,11 @@ namespace SocketIOClient.JsonSerializer
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1639393, XrefRangeEnd = 1639401, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe ByteArrayConverter() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ByteArrayConverter>.NativeClassPtr))
 		{
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ByteArrayConverter.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+			IntPtr exception;
+			IL2CPP.il2cpp_runtime_invoke(ByteArrayConverter.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			// Rethrows any native exception as a managed one. It must follow every invoke, or a
 			// native failure would pass unnoticed.
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 		
 		
@@ -42,12 +42,12 @@ namespace SocketIOClient.JsonSerializer
 				// Throws early if this wrapper has no native object. The returned pointer is not
 				// used.
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ByteArrayConverter.NativeMethodInfoPtr_get_Bytes_Public_get_List_1_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr exception;
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(ByteArrayConverter.NativeMethodInfoPtr_get_Bytes_Public_get_List_1_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// A zero pointer becomes null. Otherwise the pooled wrapper for that native list
 				// is returned.
-				return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Il2CppStructArray<byte>>>(intPtr2);
+				return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Il2CppStructArray<byte>>>(result);
 			}
 		}
 
@@ -57,15 +57,15 @@ namespace SocketIOClient.JsonSerializer
 		public unsafe override void Write(Il2CppSystem.Text.Json.Utf8JsonWriter writer, Il2CppStructArray<byte> value, Il2CppSystem.Text.Json.JsonSerializerOptions options)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			void** array = stackalloc void*[3];
-			*array = (void*)IL2CPP.Il2CppObjectBaseToPtr(writer);
-			array[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-			array[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(options);
+			IntPtr exception;
+			void** args = stackalloc void*[3];
+			*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(writer);
+			args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
+			args[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(options);
 			// Looked up on the object's own class, so a native override of Write runs. Arguments
 			// go in the native order: writer, value, options.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ByteArrayConverter.NativeMethodInfoPtr_Write_Public_Virtual_Void_Utf8JsonWriter_Il2CppStructArray_1_Byte_JsonSerializerOptions_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), array, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ByteArrayConverter.NativeMethodInfoPtr_Write_Public_Virtual_Void_Utf8JsonWriter_Il2CppStructArray_1_Byte_JsonSerializerOptions_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 		
 		
@@ -95,16 +95,16 @@ namespace SocketIOClient.JsonSerializer
 			get
 			{
 				// Reads the field at its native offset directly, bypassing the Bytes getter.
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ByteArrayConverter.NativeFieldInfoPtr__Bytes_k__BackingField));
-				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-				return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Il2CppStructArray<byte>>>(intPtr2);
+				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ByteArrayConverter.NativeFieldInfoPtr__Bytes_k__BackingField));
+				IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+				return (fieldValue == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Il2CppStructArray<byte>>>(fieldValue);
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Stores through the write barrier so the native garbage collector sees the new
 				// reference.
-				IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ByteArrayConverter.NativeFieldInfoPtr__Bytes_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.FieldWriteWbarrierStub(self, (IntPtr)((byte*)(void*)self + (int)IL2CPP.il2cpp_field_get_offset(ByteArrayConverter.NativeFieldInfoPtr__Bytes_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 		

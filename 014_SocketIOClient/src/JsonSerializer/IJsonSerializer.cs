@@ -20,15 +20,15 @@ namespace SocketIOClient.JsonSerializer
         {
             // Throws if this wrapper holds no native pointer, before any argument is marshalled.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr objectPointer;
+            IntPtr exception;
             IntPtr* arguments = stackalloc IntPtr[1];
             arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(data);
             // Resolves the override on the actual native object, since the stored method belongs
             // to the abstract interface.
             IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Serialize_Public_Abstract_Virtual_New_JsonSerializeResult_Il2CppReferenceArray_1_Object_0);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out objectPointer);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
             // Raises any native exception as a managed one before the result is read.
-            Il2CppException.RaiseExceptionIfNecessary(objectPointer);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             if (result == IntPtr.Zero)
             {
                 return null;

@@ -24,23 +24,23 @@ namespace SocketIOClient.JsonSerializer
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(JsonSerializeResult.NativeMethodInfoPtr_get_Json_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				return IL2CPP.Il2CppStringToManaged(intPtr2);
+				IntPtr exception;
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(JsonSerializeResult.NativeMethodInfoPtr_get_Json_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
+				return IL2CPP.Il2CppStringToManaged(result);
 			}
 			[CallerCount(143)]
 			[CachedScanResults(RefRangeStart = 2, RefRangeEnd = 145, XrefRangeStart = 2, XrefRangeEnd = 145, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			set
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr;
+				IntPtr exception;
 				// The one-slot array holds the setter's single argument.
-				IntPtr* ptr = stackalloc IntPtr[1];
-				*ptr = IL2CPP.ManagedStringToIl2Cpp(value);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(JsonSerializeResult.NativeMethodInfoPtr_set_Json_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+				IntPtr* args = stackalloc IntPtr[1];
+				*args = IL2CPP.ManagedStringToIl2Cpp(value);
+				IL2CPP.il2cpp_runtime_invoke(JsonSerializeResult.NativeMethodInfoPtr_set_Json_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				// Native exceptions surface here as managed ones.
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
 
@@ -56,22 +56,22 @@ namespace SocketIOClient.JsonSerializer
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(JsonSerializeResult.NativeMethodInfoPtr_get_Bytes_Public_get_IList_1_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr exception;
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(JsonSerializeResult.NativeMethodInfoPtr_get_Bytes_Public_get_IList_1_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// A zero pointer becomes null. Otherwise the pooled wrapper is returned.
-				return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<Il2CppStructArray<byte>>>(intPtr2);
+				return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<Il2CppStructArray<byte>>>(result);
 			}
 			[CallerCount(74)]
 			[CachedScanResults(RefRangeStart = 63500, RefRangeEnd = 63574, XrefRangeStart = 63500, XrefRangeEnd = 63574, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			set
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr;
-				IntPtr* ptr = stackalloc IntPtr[1];
-				*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(JsonSerializeResult.NativeMethodInfoPtr_set_Bytes_Public_set_Void_IList_1_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr exception;
+				IntPtr* args = stackalloc IntPtr[1];
+				*args = IL2CPP.Il2CppObjectBaseToPtr(value);
+				IL2CPP.il2cpp_runtime_invoke(JsonSerializeResult.NativeMethodInfoPtr_set_Bytes_Public_set_Void_IList_1_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
 		
@@ -82,9 +82,9 @@ namespace SocketIOClient.JsonSerializer
 		[CallerCount(0)]
 		public unsafe JsonSerializeResult() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<JsonSerializeResult>.NativeClassPtr))
 		{
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(JsonSerializeResult.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception;
+			IL2CPP.il2cpp_runtime_invoke(JsonSerializeResult.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 		
 		
@@ -120,16 +120,16 @@ namespace SocketIOClient.JsonSerializer
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JsonSerializeResult.NativeFieldInfoPtr__Json_k__BackingField));
+				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JsonSerializeResult.NativeFieldInfoPtr__Json_k__BackingField));
 				// Reads the field at its native offset, bypassing the Json getter.
-				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)intPtr);
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)fieldAddress);
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// The value becomes a native string and is stored through the write barrier so the
 				// native garbage collector sees it.
-				IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(JsonSerializeResult.NativeFieldInfoPtr__Json_k__BackingField)), IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.FieldWriteWbarrierStub(self, (IntPtr)((byte*)(void*)self + (int)IL2CPP.il2cpp_field_get_offset(JsonSerializeResult.NativeFieldInfoPtr__Json_k__BackingField)), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 		
@@ -138,16 +138,16 @@ namespace SocketIOClient.JsonSerializer
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JsonSerializeResult.NativeFieldInfoPtr__Bytes_k__BackingField));
-				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JsonSerializeResult.NativeFieldInfoPtr__Bytes_k__BackingField));
+				IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 				// Zero becomes null, as in the Bytes getter.
-				return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<Il2CppStructArray<byte>>>(intPtr2);
+				return (fieldValue == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<Il2CppStructArray<byte>>>(fieldValue);
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Stored through the write barrier, bypassing the native setter.
-				IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(JsonSerializeResult.NativeFieldInfoPtr__Bytes_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.FieldWriteWbarrierStub(self, (IntPtr)((byte*)(void*)self + (int)IL2CPP.il2cpp_field_get_offset(JsonSerializeResult.NativeFieldInfoPtr__Bytes_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 		

@@ -44,9 +44,9 @@ public class SystemTextJsonSerializer : Il2CppSystem.Object
 		// null.
 		span[0] = IL2CPP.Il2CppObjectBaseToPtr(options);
 		// Pins the one-slot argument array so its address stays valid during the native call.
-		fixed (IntPtr* intPtr = span)
+		fixed (IntPtr* args = span)
 		{
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_JsonSerializerOptions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_JsonSerializerOptions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
 			// Rethrows any exception raised by the native constructor as a managed exception.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
@@ -60,12 +60,11 @@ public class SystemTextJsonSerializer : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		Span<IntPtr> span = stackalloc IntPtr[1];
 		span[0] = IL2CPP.Il2CppObjectBaseToPtr(converter);
-		fixed (IntPtr* intPtr = span)
+		fixed (IntPtr* args = span)
 		{
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NewOptions_Private_JsonSerializerOptions_ByteArrayConverter_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NewOptions_Private_JsonSerializerOptions_ByteArrayConverter_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr intPtr3 = intPtr2;
-			return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<JsonSerializerOptions>(intPtr3);
+			return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<JsonSerializerOptions>(result);
 		}
 	}
 
@@ -77,13 +76,12 @@ public class SystemTextJsonSerializer : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		Span<IntPtr> span = stackalloc IntPtr[1];
 		span[0] = IL2CPP.Il2CppObjectBaseToPtr(data);
-		fixed (IntPtr* intPtr = span)
+		fixed (IntPtr* args = span)
 		{
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_JsonSerializeResult_Il2CppReferenceArray_1_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_JsonSerializeResult_Il2CppReferenceArray_1_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr intPtr3 = intPtr2;
 			// A zero result maps to null and is not wrapped.
-			return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<JsonSerializeResult>(intPtr3);
+			return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<JsonSerializeResult>(result);
 		}
 	}
 
@@ -116,11 +114,11 @@ public class SystemTextJsonSerializer : Il2CppSystem.Object
 		{
 			// The field offset is looked up at runtime, so the layout comes from the loaded native
 			// class and not from this type.
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__options);
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__options);
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 			// A zero pointer becomes null. Otherwise the pool returns a managed wrapper for the
 			// stored options.
-			return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<JsonSerializerOptions>(intPtr2);
+			return (fieldValue == IntPtr.Zero) ? null : Il2CppObjectPool.Get<JsonSerializerOptions>(fieldValue);
 		}
 		set
 		{

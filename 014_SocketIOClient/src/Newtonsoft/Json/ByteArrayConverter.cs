@@ -29,13 +29,12 @@ public class ByteArrayConverter : JsonConverter
 		{
 			// Throws before the native call if this wrapper has no native object behind it.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ByteArrayConverter.NativeMethodInfoPtr_get_Bytes_Internal_get_List_1_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+			IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(ByteArrayConverter.NativeMethodInfoPtr_get_Bytes_Internal_get_List_1_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
 			// Rethrows any exception raised on the native side as a managed exception, so the
 			// result below is read only after a successful call.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr obj = intPtr;
 			List<Il2CppStructArray<byte>> result;
-			if (intPtr == (IntPtr)0)
+			if (returnValue == (IntPtr)0)
 			{
 				result = null;
 			}
@@ -43,7 +42,7 @@ public class ByteArrayConverter : JsonConverter
 			{
 				// The pool returns a wrapper for this native pointer, reusing a cached one when
 				// one exists.
-				result = Il2CppObjectPool.Get<List<Il2CppStructArray<byte>>>(obj);
+				result = Il2CppObjectPool.Get<List<Il2CppStructArray<byte>>>(returnValue);
 			}
 			return result;
 		}
@@ -68,14 +67,14 @@ public class ByteArrayConverter : JsonConverter
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		// One slot per native parameter, in declaration order.
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(objectType);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(objectType);
 		// Looks the method up on the object's runtime class, so a native override is the one that
 		// runs.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ByteArrayConverter.NativeMethodInfoPtr_CanConvert_Public_Virtual_Boolean_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ByteArrayConverter.NativeMethodInfoPtr_CanConvert_Public_Virtual_Boolean_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native call returns the bool boxed, and it is unboxed and read in place.
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	[CallerCount(0)]
@@ -85,22 +84,21 @@ public class ByteArrayConverter : JsonConverter
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		// Slots must follow the native signature: reader, objectType, existingValue, serializer.
 		// Null arguments pass as zero pointers.
-		IntPtr* ptr = stackalloc IntPtr[4];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(reader);
-		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(objectType);
-		ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(existingValue);
-		ptr[3] = IL2CPP.Il2CppObjectBaseToPtr(serializer);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ByteArrayConverter.NativeMethodInfoPtr_ReadJson_Public_Virtual_Object_JsonReader_Type_Object_JsonSerializer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+		IntPtr* args = stackalloc IntPtr[4];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(reader);
+		args[1] = IL2CPP.Il2CppObjectBaseToPtr(objectType);
+		args[2] = IL2CPP.Il2CppObjectBaseToPtr(existingValue);
+		args[3] = IL2CPP.Il2CppObjectBaseToPtr(serializer);
+		IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ByteArrayConverter.NativeMethodInfoPtr_ReadJson_Public_Virtual_Object_JsonReader_Type_Object_JsonSerializer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		IntPtr obj = intPtr;
 		Il2CppSystem.Object result;
-		if (intPtr == (IntPtr)0)
+		if (returnValue == (IntPtr)0)
 		{
 			result = null;
 		}
 		else
 		{
-			result = Il2CppObjectPool.Get<Il2CppSystem.Object>(obj);
+			result = Il2CppObjectPool.Get<Il2CppSystem.Object>(returnValue);
 		}
 		return result;
 	}
@@ -110,12 +108,12 @@ public class ByteArrayConverter : JsonConverter
 	public unsafe override void WriteJson(JsonWriter writer, Il2CppSystem.Object value, global::Newtonsoft.Json.JsonSerializer serializer)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr* ptr = stackalloc IntPtr[3];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(writer);
-		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(value);
-		ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(serializer);
+		IntPtr* args = stackalloc IntPtr[3];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(writer);
+		args[1] = IL2CPP.Il2CppObjectBaseToPtr(value);
+		args[2] = IL2CPP.Il2CppObjectBaseToPtr(serializer);
 		// The native method returns nothing, so the invoke result is ignored.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ByteArrayConverter.NativeMethodInfoPtr_WriteJson_Public_Virtual_Void_JsonWriter_Object_JsonSerializer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ByteArrayConverter.NativeMethodInfoPtr_WriteJson_Public_Virtual_Void_JsonWriter_Object_JsonSerializer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -150,24 +148,24 @@ public class ByteArrayConverter : JsonConverter
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ByteArrayConverter.NativeFieldInfoPtr__Bytes_k__BackingField));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ByteArrayConverter.NativeFieldInfoPtr__Bytes_k__BackingField));
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 			List<Il2CppStructArray<byte>> result;
-			if (intPtr2 == (IntPtr)0)
+			if (fieldValue == (IntPtr)0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<List<Il2CppStructArray<byte>>>(intPtr2);
+				result = Il2CppObjectPool.Get<List<Il2CppStructArray<byte>>>(fieldValue);
 			}
 			return result;
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Stores through the write barrier stub so the collector sees the new reference.
-			IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(ByteArrayConverter.NativeFieldInfoPtr__Bytes_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.FieldWriteWbarrierStub(self, (IntPtr)((byte*)(void*)self + (nint)IL2CPP.il2cpp_field_get_offset(ByteArrayConverter.NativeFieldInfoPtr__Bytes_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

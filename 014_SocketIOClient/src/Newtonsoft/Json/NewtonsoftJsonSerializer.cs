@@ -34,9 +34,9 @@ public class NewtonsoftJsonSerializer : Il2CppSystem.Object
 	public unsafe NewtonsoftJsonSerializer(JsonSerializerSettings settings)
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NewtonsoftJsonSerializer>.NativeClassPtr))
 	{
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(settings);
-		IL2CPP.il2cpp_runtime_invoke(NewtonsoftJsonSerializer.NativeMethodInfoPtr__ctor_Public_Void_JsonSerializerSettings_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(settings);
+		IL2CPP.il2cpp_runtime_invoke(NewtonsoftJsonSerializer.NativeMethodInfoPtr__ctor_Public_Void_JsonSerializerSettings_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -49,19 +49,18 @@ public class NewtonsoftJsonSerializer : Il2CppSystem.Object
 	public unsafe JsonSerializerSettings NewSettings(ByteArrayConverter converter)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(converter);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NewtonsoftJsonSerializer.NativeMethodInfoPtr_NewSettings_Private_JsonSerializerSettings_ByteArrayConverter_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(converter);
+		IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NewtonsoftJsonSerializer.NativeMethodInfoPtr_NewSettings_Private_JsonSerializerSettings_ByteArrayConverter_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		IntPtr obj = intPtr;
 		JsonSerializerSettings result;
-		if (intPtr == (IntPtr)0)
+		if (returnValue == (IntPtr)0)
 		{
 			result = null;
 		}
 		else
 		{
-			result = Il2CppObjectPool.Get<JsonSerializerSettings>(obj);
+			result = Il2CppObjectPool.Get<JsonSerializerSettings>(returnValue);
 		}
 		return result;
 	}
@@ -75,20 +74,19 @@ public class NewtonsoftJsonSerializer : Il2CppSystem.Object
 	public virtual unsafe JsonSerializeResult Serialize(Il2CppReferenceArray<Il2CppSystem.Object> data)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(data);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NewtonsoftJsonSerializer.NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_JsonSerializeResult_Il2CppReferenceArray_1_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(data);
+		IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NewtonsoftJsonSerializer.NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_JsonSerializeResult_Il2CppReferenceArray_1_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
 		// A native exception surfaces here before the result pointer is used.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		IntPtr obj = intPtr;
 		JsonSerializeResult result;
-		if (intPtr == (IntPtr)0)
+		if (returnValue == (IntPtr)0)
 		{
 			result = null;
 		}
 		else
 		{
-			result = Il2CppObjectPool.Get<JsonSerializeResult>(obj);
+			result = Il2CppObjectPool.Get<JsonSerializeResult>(returnValue);
 		}
 		return result;
 	}
@@ -121,25 +119,25 @@ public class NewtonsoftJsonSerializer : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NewtonsoftJsonSerializer.NativeFieldInfoPtr__settings));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NewtonsoftJsonSerializer.NativeFieldInfoPtr__settings));
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 			JsonSerializerSettings result;
-			if (intPtr2 == (IntPtr)0)
+			if (fieldValue == (IntPtr)0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<JsonSerializerSettings>(intPtr2);
+				result = Il2CppObjectPool.Get<JsonSerializerSettings>(fieldValue);
 			}
 			return result;
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Stores through the write barrier stub so the collector tracks the new settings
 			// reference.
-			IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NewtonsoftJsonSerializer.NativeFieldInfoPtr__settings)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.FieldWriteWbarrierStub(self, (IntPtr)((byte*)(void*)self + (nint)IL2CPP.il2cpp_field_get_offset(NewtonsoftJsonSerializer.NativeFieldInfoPtr__settings)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
