@@ -27,13 +27,13 @@ public class MaterialClip : PlayableAsset
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr value = default(IntPtr);
-            IntPtr* intPtr = null;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_clipCaps_Public_Virtual_Final_New_get_ClipCaps_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
+            IntPtr exception = default(IntPtr);
+            IntPtr* args = null;
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_clipCaps_Public_Virtual_Final_New_get_ClipCaps_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             // Rethrows any native exception as a managed one.
-            Il2CppException.RaiseExceptionIfNecessary(value);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native getter returns the enum boxed, so it is unboxed and copied out by value.
-            return *(ClipCaps*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+            return *(ClipCaps*)(void*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
 
@@ -42,10 +42,10 @@ public class MaterialClip : PlayableAsset
     public unsafe MaterialClip()
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MaterialClip>.NativeClassPtr))
     {
-        IntPtr value = default(IntPtr);
-        IntPtr* intPtr = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
-        Il2CppException.RaiseExceptionIfNecessary(value);
+        IntPtr exception = default(IntPtr);
+        IntPtr* args = null;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     static MaterialClip()
@@ -74,7 +74,7 @@ public class MaterialClip : PlayableAsset
         {
             // Reads the raw object pointer at the field's offset inside the native instance; zero
             // means the field holds no behaviour.
-            IntPtr pointer = *(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_template));
+            IntPtr pointer = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_template));
             if (!(pointer == IntPtr.Zero))
             {
                 return Il2CppObjectPool.Get<MaterialBehaviour>(pointer);
@@ -84,10 +84,10 @@ public class MaterialClip : PlayableAsset
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Stores through the write barrier so the native garbage collector records the new
             // reference; a plain pointer write would skip that.
-            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_template)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.FieldWriteWbarrierStub(self, (IntPtr)((byte*)self + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_template)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 }

@@ -22,27 +22,27 @@ namespace MaterialTrack
         /// goes through FieldWriteWbarrierStub so the native garbage collector sees the new
         /// reference. A plain pointer store would skip that barrier.
         /// </summary>
-        public unsafe Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<System.Boolean> mask { get { System.IntPtr ptr = *(System.IntPtr*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(RendererMixer.NativeFieldInfoPtr_mask)); return ptr == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<System.Boolean>>(ptr); } set { System.IntPtr object2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this); Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(object2, (IntPtr)((byte*)object2 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(RendererMixer.NativeFieldInfoPtr_mask)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value)); } }
+        public unsafe Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<System.Boolean> mask { get { System.IntPtr ptr = *(System.IntPtr*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(RendererMixer.NativeFieldInfoPtr_mask)); return ptr == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<System.Boolean>>(ptr); } set { System.IntPtr self = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this); Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(self, (IntPtr)((byte*)self + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(RendererMixer.NativeFieldInfoPtr_mask)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value)); } }
 
         /// <summary>
         /// Same pattern as mask. The renderer wrapper is fetched from Il2CppObjectPool on each
         /// read, so identity comparisons should go through the native pointer, not the wrapper.
         /// </summary>
-        public unsafe UnityEngine.Renderer boundRenderer { get { System.IntPtr ptr = *(System.IntPtr*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(RendererMixer.NativeFieldInfoPtr_boundRenderer)); return ptr == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<UnityEngine.Renderer>(ptr); } set { System.IntPtr object2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this); Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(object2, (IntPtr)((byte*)object2 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(RendererMixer.NativeFieldInfoPtr_boundRenderer)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value)); } }
+        public unsafe UnityEngine.Renderer boundRenderer { get { System.IntPtr ptr = *(System.IntPtr*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(RendererMixer.NativeFieldInfoPtr_boundRenderer)); return ptr == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<UnityEngine.Renderer>(ptr); } set { System.IntPtr self = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this); Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(self, (IntPtr)((byte*)self + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(RendererMixer.NativeFieldInfoPtr_boundRenderer)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value)); } }
 
         /// <summary>
         /// Each element is a native MaterialPropertyBlock reference. Assigning a new array replaces
         /// the field, and existing elements are left as they are.
         /// </summary>
-        public unsafe Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<UnityEngine.MaterialPropertyBlock> initialBlocks { get { System.IntPtr ptr = *(System.IntPtr*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(RendererMixer.NativeFieldInfoPtr_initialBlocks)); return ptr == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<UnityEngine.MaterialPropertyBlock>>(ptr); } set { System.IntPtr object2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this); Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(object2, (IntPtr)((byte*)object2 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(RendererMixer.NativeFieldInfoPtr_initialBlocks)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value)); } }
+        public unsafe Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<UnityEngine.MaterialPropertyBlock> initialBlocks { get { System.IntPtr ptr = *(System.IntPtr*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(RendererMixer.NativeFieldInfoPtr_initialBlocks)); return ptr == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<UnityEngine.MaterialPropertyBlock>>(ptr); } set { System.IntPtr self = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this); Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(self, (IntPtr)((byte*)self + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(RendererMixer.NativeFieldInfoPtr_initialBlocks)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value)); } }
 
         /// <summary>
         /// Reads the field directly. The RenderTextureCache property below goes through the native
         /// getter instead, and any logic in that getter runs only there.
         /// </summary>
-        public unsafe global::MaterialTrack.RenderTextureCache renderTextureCache { get { System.IntPtr ptr = *(System.IntPtr*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(RendererMixer.NativeFieldInfoPtr_renderTextureCache)); return ptr == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<global::MaterialTrack.RenderTextureCache>(ptr); } set { System.IntPtr object2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this); Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(object2, (IntPtr)((byte*)object2 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(RendererMixer.NativeFieldInfoPtr_renderTextureCache)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value)); } }
+        public unsafe global::MaterialTrack.RenderTextureCache renderTextureCache { get { System.IntPtr ptr = *(System.IntPtr*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(RendererMixer.NativeFieldInfoPtr_renderTextureCache)); return ptr == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<global::MaterialTrack.RenderTextureCache>(ptr); } set { System.IntPtr self = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this); Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(self, (IntPtr)((byte*)self + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(RendererMixer.NativeFieldInfoPtr_renderTextureCache)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value)); } }
 
-        public unsafe global::MaterialTrack.Texture2DCache texture2DCache { get { System.IntPtr ptr = *(System.IntPtr*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(RendererMixer.NativeFieldInfoPtr_texture2DCache)); return ptr == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<global::MaterialTrack.Texture2DCache>(ptr); } set { System.IntPtr object2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this); Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(object2, (IntPtr)((byte*)object2 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(RendererMixer.NativeFieldInfoPtr_texture2DCache)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value)); } }
+        public unsafe global::MaterialTrack.Texture2DCache texture2DCache { get { System.IntPtr ptr = *(System.IntPtr*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(RendererMixer.NativeFieldInfoPtr_texture2DCache)); return ptr == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<global::MaterialTrack.Texture2DCache>(ptr); } set { System.IntPtr self = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this); Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(self, (IntPtr)((byte*)self + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(RendererMixer.NativeFieldInfoPtr_texture2DCache)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value)); } }
 
         /// <summary>
         /// Calls the native getter on every access, and nothing is cached on this side. A native
@@ -50,7 +50,7 @@ namespace MaterialTrack
         /// result is used.
         /// </summary>
         public unsafe Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<UnityEngine.Material> AvailableMaterials { [CallerCount(1), CachedScanResults(RefRangeStart = 1680496, RefRangeEnd = 1680497, XrefRangeStart = 1680491, XrefRangeEnd = 1680496, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0) ]
-         get { IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IntPtr obj0; void** args = null; IntPtr ret1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AvailableMaterials_Private_get_Il2CppReferenceArray_1_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out obj0); Il2CppException.RaiseExceptionIfNecessary(obj0); return (IntPtr)ret1 == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<UnityEngine.Material>>(ret1); }
+         get { IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IntPtr exception; void** args = null; IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AvailableMaterials_Private_get_Il2CppReferenceArray_1_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception); Il2CppException.RaiseExceptionIfNecessary(exception); return result == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<UnityEngine.Material>>(result); }
         }
 
         /// <summary>
@@ -58,7 +58,7 @@ namespace MaterialTrack
         /// callers must handle a missing cache.
         /// </summary>
         public virtual unsafe global::MaterialTrack.RenderTextureCache RenderTextureCache { [CallerCount(8), CachedScanResults(RefRangeStart = 72131, RefRangeEnd = 72139, XrefRangeStart = 72131, XrefRangeEnd = 72139, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0) ]
-         get { IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IntPtr obj0; void** args = null; IntPtr ret1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RenderTextureCache_Public_Virtual_Final_New_get_RenderTextureCache_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out obj0); Il2CppException.RaiseExceptionIfNecessary(obj0); return (IntPtr)ret1 == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<global::MaterialTrack.RenderTextureCache>(ret1); }
+         get { IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IntPtr exception; void** args = null; IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RenderTextureCache_Public_Virtual_Final_New_get_RenderTextureCache_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception); Il2CppException.RaiseExceptionIfNecessary(exception); return result == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<global::MaterialTrack.RenderTextureCache>(result); }
         }
 
         /// <summary>
@@ -66,7 +66,7 @@ namespace MaterialTrack
         /// own behaviour is wanted.
         /// </summary>
         public virtual unsafe global::MaterialTrack.Texture2DCache Texture2DCache { [CallerCount(9), CachedScanResults(RefRangeStart = 91437, RefRangeEnd = 91446, XrefRangeStart = 91437, XrefRangeEnd = 91446, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0) ]
-         get { IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IntPtr obj0; void** args = null; IntPtr ret1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Texture2DCache_Public_Virtual_Final_New_get_Texture2DCache_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out obj0); Il2CppException.RaiseExceptionIfNecessary(obj0); return (IntPtr)ret1 == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<global::MaterialTrack.Texture2DCache>(ret1); }
+         get { IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IntPtr exception; void** args = null; IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Texture2DCache_Public_Virtual_Final_New_get_Texture2DCache_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception); Il2CppException.RaiseExceptionIfNecessary(exception); return result == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<global::MaterialTrack.Texture2DCache>(result); }
         }
 
         /// <summary>
@@ -74,7 +74,7 @@ namespace MaterialTrack
         /// through the native enumerator.
         /// </summary>
         public virtual unsafe Il2CppSystem.Collections.Generic.IEnumerable<UnityEngine.Material> Materials { [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1680497, XrefRangeEnd = 1680521, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0) ]
-         get { IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IntPtr obj0; void** args = null; IntPtr ret1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Materials_Public_Virtual_Final_New_get_IEnumerable_1_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out obj0); Il2CppException.RaiseExceptionIfNecessary(obj0); return (IntPtr)ret1 == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<UnityEngine.Material>>(ret1); }
+         get { IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IntPtr exception; void** args = null; IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Materials_Public_Virtual_Final_New_get_IEnumerable_1_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception); Il2CppException.RaiseExceptionIfNecessary(exception); return result == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<UnityEngine.Material>>(result); }
         }
 
         [CallerCount(1), CachedScanResults(RefRangeStart = 1680659, RefRangeEnd = 1680660, XrefRangeStart = 1680640, XrefRangeEnd = 1680659, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0) ]
@@ -82,7 +82,7 @@ namespace MaterialTrack
         {
             // Runs the native method with no arguments and discards its return pointer. A failure
             // inside it is rethrown after the call.
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);IntPtr obj0;void** args=null;IntPtr ret1=IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CacheInitialBlocks_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out obj0);Il2CppException.RaiseExceptionIfNecessary(obj0);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);IntPtr exception;void** args=null;IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CacheInitialBlocks_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(2), CachedScanResults(RefRangeStart = 1680664, RefRangeEnd = 1680666, XrefRangeStart = 1680660, XrefRangeEnd = 1680664, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0) ]
@@ -90,7 +90,7 @@ namespace MaterialTrack
         {
             // Same call shape as CacheInitialBlocks. It takes no arguments, and only a thrown
             // native exception reports failure.
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);IntPtr obj0;void** args=null;IntPtr ret1=IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetSlots_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out obj0);Il2CppException.RaiseExceptionIfNecessary(obj0);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);IntPtr exception;void** args=null;IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetSlots_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -101,7 +101,7 @@ namespace MaterialTrack
         public unsafe RendererMixer() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RendererMixer>.NativeClassPtr))
         {
             // Without this invoke the native fields would keep their zeroed allocation values.
-            IntPtr obj0;void** args=null;IntPtr ret1=IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out obj0);Il2CppException.RaiseExceptionIfNecessary(obj0);
+            IntPtr exception;void** args=null;IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [ObfuscatedName("MaterialTrack.RendererMixer/<>c__DisplayClass14_0")]
@@ -118,7 +118,7 @@ namespace MaterialTrack
             {
                 // Runs the native constructor after allocation, the same as RendererMixer's
                 // parameterless constructor.
-                IntPtr obj0;void** args=null;IntPtr ret1=IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out obj0);Il2CppException.RaiseExceptionIfNecessary(obj0);
+                IntPtr exception;void** args=null;IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
             private static readonly IntPtr NativeFieldInfoPtr_playable;

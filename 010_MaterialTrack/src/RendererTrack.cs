@@ -14,14 +14,14 @@ namespace MaterialTrack
         public static unsafe string BuildClipName(RendererBehaviour data)
         {
             IntPtr exception;
-            IntPtr* ptr = stackalloc IntPtr[1];
-            *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)data);
+            IntPtr* args = stackalloc IntPtr[1];
+            *args = IL2CPP.Il2CppObjectBaseToPtr(data);
             // The method is static, so the instance pointer is zero. The single argument is passed
             // as a one-slot pointer array.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BuildClipName_Public_Static_String_RendererBehaviour_0, (IntPtr)0, (void**)ptr, out exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BuildClipName_Public_Static_String_RendererBehaviour_0, (IntPtr)0, (void**)args, out exception);
             // Raises any native exception before the result string is converted.
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            return IL2CPP.Il2CppStringToManaged(intPtr);
+            return IL2CPP.Il2CppStringToManaged(result);
         }
 
         /// <summary>
@@ -34,8 +34,8 @@ namespace MaterialTrack
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RendererTrack>.NativeClassPtr))
         {
             IntPtr exception;
-            void** intPtr = null;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), intPtr, out exception);
+            void** args = null;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -83,10 +83,10 @@ namespace MaterialTrack
             {
                 // The field offset is looked up on every read. This throws if the wrapper has no
                 // native object.
-                IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_template));
+                IntPtr fieldValue = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_template));
                 // A zero field value becomes null. Any other value is returned through the object
                 // pool.
-                return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<RendererMixer>(intPtr);
+                return (fieldValue == IntPtr.Zero) ? null : Il2CppObjectPool.Get<RendererMixer>(fieldValue);
             }
             set
             {

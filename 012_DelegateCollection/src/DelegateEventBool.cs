@@ -27,10 +27,10 @@ public sealed class DelegateEventBool : Il2CppSystem.MulticastDelegate
 		// Fails early when the wrapper's native object pointer is null.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		void** ptr = stackalloc void*[1];
-		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(result);
+		void** args = stackalloc void*[1];
+		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(result);
 		// The single argument slot holds the native IAsyncResult pointer.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
 		// Rethrows any native exception as a managed one.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -64,8 +64,8 @@ public sealed class DelegateEventBool : Il2CppSystem.MulticastDelegate
 
 	public static DelegateEventBool operator -(DelegateEventBool a, DelegateEventBool b)
 	{
-		Il2CppSystem.Delegate obj = Il2CppSystem.Delegate.Remove(a, b);
+		Il2CppSystem.Delegate remaining = Il2CppSystem.Delegate.Remove(a, b);
 		// A null result means no targets remain after removal.
-		return (obj != null) ? obj.Cast<DelegateEventBool>() : null;
+		return (remaining != null) ? remaining.Cast<DelegateEventBool>() : null;
 	}
 }

@@ -31,9 +31,9 @@ public sealed class DelegateEventIntIntCommaInt : Il2CppSystem.MulticastDelegate
 		IntPtr exc = default(IntPtr);
 		// The argument block lives on the stack only for this call. Slot order must match the
 		// native EndInvoke parameter list.
-		IntPtr* intPtr = stackalloc IntPtr[1];
-		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(result);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DelegateEventIntIntCommaInt.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(result);
+		IL2CPP.il2cpp_runtime_invoke(DelegateEventIntIntCommaInt.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 		// A native exception is reported through exc, not thrown. Without this check, a failure
 		// inside the native EndInvoke would pass silently.
 		Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -29,9 +29,9 @@ public sealed class DelegateEventIntIntInt : Il2CppSystem.MulticastDelegate
 		IntPtr exc = default(IntPtr);
 		// One pointer slot for the single IAsyncResult argument. A null result is passed as a zero
 		// pointer.
-		IntPtr* intPtr = stackalloc IntPtr[1];
-		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(result);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DelegateEventIntIntInt.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(result);
+		IL2CPP.il2cpp_runtime_invoke(DelegateEventIntIntInt.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 		// Turns a native exception reported through exc into a managed throw. Without it, errors
 		// from EndInvoke would be lost.
 		Il2CppException.RaiseExceptionIfNecessary(exc);

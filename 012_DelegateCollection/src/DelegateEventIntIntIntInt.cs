@@ -29,9 +29,9 @@ public sealed class DelegateEventIntIntIntInt : Il2CppSystem.MulticastDelegate
 		IntPtr exc = default(IntPtr);
 		// Stack-allocated argument slot, valid only for the duration of the invoke. The order must
 		// follow the native signature.
-		IntPtr* intPtr = stackalloc IntPtr[1];
-		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(result);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DelegateEventIntIntIntInt.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(result);
+		IL2CPP.il2cpp_runtime_invoke(DelegateEventIntIntIntInt.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 		// Native exceptions arrive in exc and are rethrown here as managed exceptions. Removing
 		// this hides failures.
 		Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -28,9 +28,9 @@ public sealed class DelegateEventIntIntIntIntInt : Il2CppSystem.MulticastDelegat
 		IntPtr exc = default(IntPtr);
 		// Single pointer slot for the IAsyncResult. A null result becomes a zero pointer in the
 		// call.
-		IntPtr* intPtr = stackalloc IntPtr[1];
-		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(result);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DelegateEventIntIntIntIntInt.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(result);
+		IL2CPP.il2cpp_runtime_invoke(DelegateEventIntIntIntIntInt.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 		// Converts an exception reported by the native call through exc into a managed throw.
 		// Skipping it lets errors pass unnoticed.
 		Il2CppException.RaiseExceptionIfNecessary(exc);

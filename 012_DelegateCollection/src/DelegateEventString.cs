@@ -27,9 +27,9 @@ public sealed class DelegateEventString : Il2CppSystem.MulticastDelegate
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		// One slot for the string argument. It holds a native string built from str for this call.
-		IntPtr* intPtr = stackalloc IntPtr[1];
-		*intPtr = IL2CPP.ManagedStringToIl2Cpp(str);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DelegateEventString.NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = IL2CPP.ManagedStringToIl2Cpp(str);
+		IL2CPP.il2cpp_runtime_invoke(DelegateEventString.NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 		// Exceptions thrown by any chained handler come back through exc and are rethrown here as
 		// managed exceptions.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -43,16 +43,16 @@ public sealed class DelegateEventString : Il2CppSystem.MulticastDelegate
 		IntPtr exc = default(IntPtr);
 		// Three slots in the native parameter order: string, callback, state object. Swapping them
 		// would pass the wrong object types to the runtime.
-		IntPtr* intPtr = stackalloc IntPtr[3];
-		*intPtr = IL2CPP.ManagedStringToIl2Cpp(str);
+		IntPtr* args = stackalloc IntPtr[3];
+		*args = IL2CPP.ManagedStringToIl2Cpp(str);
 		// A null callback or state object is passed as a zero pointer, not rejected.
-		intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(callback);
-		intPtr[2] = IL2CPP.Il2CppObjectBaseToPtr(@object);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DelegateEventString.NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_String_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		args[1] = IL2CPP.Il2CppObjectBaseToPtr(callback);
+		args[2] = IL2CPP.Il2CppObjectBaseToPtr(@object);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(DelegateEventString.NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_String_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// A zero native result maps to null. Otherwise the object pool supplies the managed
 		// wrapper for that native IAsyncResult.
-		return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.IAsyncResult>(intPtr2);
+		return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.IAsyncResult>(result);
 	}
 
 	[CallerCount(0)]
@@ -63,9 +63,9 @@ public sealed class DelegateEventString : Il2CppSystem.MulticastDelegate
 		IntPtr exc = default(IntPtr);
 		// Single slot for the IAsyncResult. The value should come from BeginInvoke on a delegate
 		// of this type.
-		IntPtr* intPtr = stackalloc IntPtr[1];
-		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(result);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DelegateEventString.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(result);
+		IL2CPP.il2cpp_runtime_invoke(DelegateEventString.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 		// Surfaces errors raised while completing the asynchronous call.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}

@@ -27,9 +27,9 @@ public sealed class DelegateEventStringInt : Il2CppSystem.MulticastDelegate
 		// Throws before any native call if this wrapper no longer points at a live native object.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		void** ptr = stackalloc void*[1];
-		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(result);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+		void** args = stackalloc void*[1];
+		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(result);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
 		// Turns a native exception reported through exc into a managed throw; without this a
 		// native failure would pass silently.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -67,9 +67,9 @@ public sealed class DelegateEventStringInt : Il2CppSystem.MulticastDelegate
 
 	public static DelegateEventStringInt operator -(DelegateEventStringInt a, DelegateEventStringInt b)
 	{
-		Il2CppSystem.Delegate obj = Il2CppSystem.Delegate.Remove(a, b);
+		Il2CppSystem.Delegate remaining = Il2CppSystem.Delegate.Remove(a, b);
 		// Removing the last target leaves nothing, so null is returned instead of casting a null
 		// object.
-		return (obj != null) ? obj.Cast<DelegateEventStringInt>() : null;
+		return (remaining != null) ? remaining.Cast<DelegateEventStringInt>() : null;
 	}
 }

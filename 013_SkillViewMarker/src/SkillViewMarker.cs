@@ -36,17 +36,17 @@ public class SkillViewDestinationMarker : UnityEngine.Timeline.Marker
         // This call's result is discarded. It is here only to fail before the argument slot is
         // filled if the wrapper has no native object behind it.
         global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        global::System.IntPtr intPtr = default(global::System.IntPtr);
+        global::System.IntPtr exception = default(global::System.IntPtr);
         // One pointer slot per parameter. A null director becomes a zero pointer rather than an
         // error, so the native method decides what null means.
-        IntPtr* ptr = stackalloc global::System.IntPtr[1];
-        *ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(director);
-        global::System.IntPtr ptr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Jump_Public_Boolean_PlayableDirector_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        IntPtr* args = stackalloc global::System.IntPtr[1];
+        *args = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(director);
+        global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Jump_Public_Boolean_PlayableDirector_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
         // This must run before unboxing. When the native call throws, the returned pointer is not
         // a boxed bool, and this rethrows the native exception as a managed one.
-        global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         // The native method returns a boxed bool, and its value is copied out of the box.
-        return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox((nint)ptr2);
+        return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
     }
 
     /// <summary>
@@ -59,13 +59,13 @@ public class SkillViewDestinationMarker : UnityEngine.Timeline.Marker
         get
         {
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            global::System.IntPtr intPtr = default(global::System.IntPtr);
+            global::System.IntPtr exception = default(global::System.IntPtr);
             // The getter takes no parameters, so no argument array is passed.
-            void** ptr = null;
-            global::System.IntPtr ptr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_id_Public_Virtual_Final_New_get_PropertyName_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            void** args = null;
+            global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_id_Public_Virtual_Final_New_get_PropertyName_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             // The PropertyName comes back boxed and is copied out by value.
-            return *(global::UnityEngine.PropertyName*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox((nint)ptr2);
+            return *(global::UnityEngine.PropertyName*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
         }
     }
 
@@ -79,11 +79,11 @@ public class SkillViewDestinationMarker : UnityEngine.Timeline.Marker
     public unsafe SkillViewDestinationMarker()
         : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::SkillViewMarker.SkillViewDestinationMarker>.NativeClassPtr))
     {
-        global::System.IntPtr intPtr = default(global::System.IntPtr);
-        void** ptr = null;
-        global::System.IntPtr ptr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+        global::System.IntPtr exception = default(global::System.IntPtr);
+        void** args = null;
+        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
         // If the native constructor throws, the object has already been allocated.
-        global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     /// <summary>
     /// Runs once, before first use of the type. The class pointer must be resolved and initialised
@@ -123,17 +123,17 @@ public class SkillViewDestinationMarker : UnityEngine.Timeline.Marker
         {
             // The field address is the object base plus the offset reported for the field, and the
             // offset is queried again on every access.
-            nint intPtr = (nint)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_jumpedLabelName));
+            nint fieldAddress = (nint)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_jumpedLabelName));
             // Each read builds a new managed string from the native one.
-            return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(nint*)intPtr);
+            return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(nint*)fieldAddress);
         }
         set
         {
-            global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            global::System.IntPtr self = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Goes through the write barrier because the field holds a reference the native
             // garbage collector must track. Each set also creates a new native string from the
             // value.
-            global::Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(intPtr, (nint)((byte*)(void*)intPtr + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_jumpedLabelName)), global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value));
+            global::Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(self, (nint)((byte*)(void*)self + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_jumpedLabelName)), global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
 
@@ -145,9 +145,9 @@ public class SkillViewDestinationMarker : UnityEngine.Timeline.Marker
     {
         get
         {
-            nint intPtr = (nint)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsCanActive));
+            nint fieldAddress = (nint)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsCanActive));
             // Read as a single byte at the field offset.
-            return *(bool*)intPtr;
+            return *(bool*)fieldAddress;
         }
         set
         {
@@ -159,8 +159,8 @@ public class SkillViewDestinationMarker : UnityEngine.Timeline.Marker
     {
         get
         {
-            nint intPtr = (nint)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsCanMovePrevTime));
-            return *(bool*)intPtr;
+            nint fieldAddress = (nint)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsCanMovePrevTime));
+            return *(bool*)fieldAddress;
         }
         set
         {
@@ -176,8 +176,8 @@ public class SkillViewDestinationMarker : UnityEngine.Timeline.Marker
     {
         get
         {
-            nint intPtr = (nint)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__id_k__BackingField));
-            return *(UnityEngine.PropertyName*)intPtr;
+            nint fieldAddress = (nint)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__id_k__BackingField));
+            return *(UnityEngine.PropertyName*)fieldAddress;
         }
         set
         {
@@ -226,11 +226,11 @@ public class SkillViewJumpMarker : UnityEngine.Timeline.Marker
         get
         {
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            global::System.IntPtr intPtr = default(global::System.IntPtr);
-            void** ptr = null;
-            global::System.IntPtr ptr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_id_Public_Virtual_Final_New_get_PropertyName_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            return *(global::UnityEngine.PropertyName*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox((nint)ptr2);
+            global::System.IntPtr exception = default(global::System.IntPtr);
+            void** args = null;
+            global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_id_Public_Virtual_Final_New_get_PropertyName_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+            return *(global::UnityEngine.PropertyName*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
         }
     }
 
@@ -243,10 +243,10 @@ public class SkillViewJumpMarker : UnityEngine.Timeline.Marker
     public unsafe SkillViewJumpMarker()
         : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::SkillViewMarker.SkillViewJumpMarker>.NativeClassPtr))
     {
-        global::System.IntPtr intPtr = default(global::System.IntPtr);
-        void** ptr = null;
-        global::System.IntPtr ptr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-        global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        global::System.IntPtr exception = default(global::System.IntPtr);
+        void** args = null;
+        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+        global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     /// <summary>
@@ -284,15 +284,15 @@ public class SkillViewJumpMarker : UnityEngine.Timeline.Marker
     {
         get
         {
-            nint intPtr = (nint)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JumpLabel));
-            return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(nint*)intPtr);
+            nint fieldAddress = (nint)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JumpLabel));
+            return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(nint*)fieldAddress);
         }
         set
         {
-            global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            global::System.IntPtr self = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Write barrier needed because the field holds a native string reference; each set
             // creates a new native string.
-            global::Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(intPtr, (nint)((byte*)(void*)intPtr + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JumpLabel)), global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value));
+            global::Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(self, (nint)((byte*)(void*)self + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JumpLabel)), global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
 
@@ -303,8 +303,8 @@ public class SkillViewJumpMarker : UnityEngine.Timeline.Marker
     {
         get
         {
-            nint intPtr = (nint)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_curCoinIndex));
-            return *(int*)intPtr;
+            nint fieldAddress = (nint)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_curCoinIndex));
+            return *(int*)fieldAddress;
         }
         set
         {
@@ -319,8 +319,8 @@ public class SkillViewJumpMarker : UnityEngine.Timeline.Marker
     {
         get
         {
-            nint intPtr = (nint)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_coinRollingTime));
-            return *(float*)intPtr;
+            nint fieldAddress = (nint)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_coinRollingTime));
+            return *(float*)fieldAddress;
         }
         set
         {
@@ -332,8 +332,8 @@ public class SkillViewJumpMarker : UnityEngine.Timeline.Marker
     {
         get
         {
-            nint intPtr = (nint)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_emitInEditor));
-            return *(bool*)intPtr;
+            nint fieldAddress = (nint)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_emitInEditor));
+            return *(bool*)fieldAddress;
         }
         set
         {
@@ -345,8 +345,8 @@ public class SkillViewJumpMarker : UnityEngine.Timeline.Marker
     {
         get
         {
-            nint intPtr = (nint)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_emitOnce));
-            return *(bool*)intPtr;
+            nint fieldAddress = (nint)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_emitOnce));
+            return *(bool*)fieldAddress;
         }
         set
         {
@@ -358,8 +358,8 @@ public class SkillViewJumpMarker : UnityEngine.Timeline.Marker
     {
         get
         {
-            nint intPtr = (nint)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_retroactive));
-            return *(bool*)intPtr;
+            nint fieldAddress = (nint)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_retroactive));
+            return *(bool*)fieldAddress;
         }
         set
         {
@@ -374,8 +374,8 @@ public class SkillViewJumpMarker : UnityEngine.Timeline.Marker
     {
         get
         {
-            nint intPtr = (nint)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_color));
-            return *(UnityEngine.Color*)intPtr;
+            nint fieldAddress = (nint)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_color));
+            return *(UnityEngine.Color*)fieldAddress;
         }
         set
         {
@@ -387,8 +387,8 @@ public class SkillViewJumpMarker : UnityEngine.Timeline.Marker
     {
         get
         {
-            nint intPtr = (nint)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_showLineOverlay));
-            return *(bool*)intPtr;
+            nint fieldAddress = (nint)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_showLineOverlay));
+            return *(bool*)fieldAddress;
         }
         set
         {
@@ -400,15 +400,15 @@ public class SkillViewJumpMarker : UnityEngine.Timeline.Marker
     {
         get
         {
-            nint intPtr = (nint)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_description));
-            return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(nint*)intPtr);
+            nint fieldAddress = (nint)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_description));
+            return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(nint*)fieldAddress);
         }
         set
         {
-            global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            global::System.IntPtr self = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Same reference handling as JumpLabel: a new native string on each set, written
             // through the barrier.
-            global::Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(intPtr, (nint)((byte*)(void*)intPtr + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_description)), global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value));
+            global::Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(self, (nint)((byte*)(void*)self + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_description)), global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
 
@@ -419,18 +419,18 @@ public class SkillViewJumpMarker : UnityEngine.Timeline.Marker
     {
         get
         {
-            nint intPtr = (nint)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__desti));
-            nint intPtr2 = *(nint*)intPtr;
+            nint fieldAddress = (nint)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__desti));
+            nint fieldValue = *(nint*)fieldAddress;
             // A zero field maps to null. Otherwise the object pool supplies a managed wrapper for
             // the native object.
-            return ((intPtr2 != 0) ? global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::SkillViewMarker.SkillViewDestinationMarker>(intPtr2) : null);
+            return ((fieldValue != 0) ? global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::SkillViewMarker.SkillViewDestinationMarker>(fieldValue) : null);
         }
         set
         {
-            global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            global::System.IntPtr self = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Il2CppObjectBaseToPtr takes null, so assigning null clears the link. The barrier
             // keeps the referenced marker visible to the native garbage collector.
-            global::Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(intPtr, (nint)((byte*)(void*)intPtr + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__desti)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            global::Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(self, (nint)((byte*)(void*)self + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__desti)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -441,8 +441,8 @@ public class SkillViewJumpMarker : UnityEngine.Timeline.Marker
     {
         get
         {
-            nint intPtr = (nint)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__id_k__BackingField));
-            return *(UnityEngine.PropertyName*)intPtr;
+            nint fieldAddress = (nint)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__id_k__BackingField));
+            return *(UnityEngine.PropertyName*)fieldAddress;
         }
         set
         {

@@ -100,10 +100,10 @@ namespace SkillViewMarker
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint exc = default(nint);
-				nint* intPtr = null;
+				nint* args = null;
 				// The native getter takes no arguments, so a null argument array is passed. The
 				// result comes back boxed and is unboxed below.
-				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_id_Public_Virtual_Final_New_get_PropertyName_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_id_Public_Virtual_Final_New_get_PropertyName_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 				// A native exception is rethrown here as a managed one, before the unbox would
 				// read an invalid result.
 				Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -165,8 +165,8 @@ namespace SkillViewMarker
 			// The object above is only allocated. Its native constructor has to run so the fields
 			// get their initial values.
 			nint exc = default(nint);
-			nint* intPtr = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			nint* args = null;
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}

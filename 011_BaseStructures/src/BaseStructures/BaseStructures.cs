@@ -186,18 +186,18 @@ namespace BaseStructures
 			{
 				// The field address is the object pointer plus the offset reported by the runtime,
 				// so it follows the native layout even if it changes.
-				nint num = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__data);
-				nint num2 = *(nint*)(void*)num;
+				nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__data);
+				nint fieldValue = *(nint*)(void*)fieldAddress;
 				// The field holds a pointer to the native array; a zero pointer maps to null
 				// rather than to a wrapper, so callers must handle a null list.
-				return (!(num2 == IntPtr.Zero)) ? Il2CppObjectPool.Get<Il2CppStructArray<int>>(num2) : null;
+				return (!(fieldValue == IntPtr.Zero)) ? Il2CppObjectPool.Get<Il2CppStructArray<int>>(fieldValue) : null;
 			}
 			set
 			{
-				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Stores go through the write-barrier stub so the native garbage collector sees
 				// the new reference; writing the pointer directly would skip that bookkeeping.
-				IL2CPP.FieldWriteWbarrierStub(num, (IntPtr)(void*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__data), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.FieldWriteWbarrierStub(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__data), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -211,13 +211,13 @@ namespace BaseStructures
 				// The native getter runs on the unboxed value, not on the boxed object, because
 				// the native type is a value type and its methods expect a pointer to the raw
 				// fields.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Count_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Count_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
 				// A native exception comes back through exc and is rethrown here as a managed
 				// exception before the result is read.
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The native call returns the int boxed, so it is unboxed and dereferenced to get
 				// the value.
-				return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(int*)IL2CPP.il2cpp_object_unbox(result);
 			}
 		}
 
@@ -260,7 +260,7 @@ namespace BaseStructures
             // The object is allocated first by the chained constructor, then the native
             // constructor fills it in place through the unboxed pointer; a null data array is
             // passed on as a zero pointer.
-            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Il2CppStructArray_1_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)parms, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Il2CppStructArray_1_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)parms, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }

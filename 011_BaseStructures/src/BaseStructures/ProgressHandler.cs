@@ -11,13 +11,13 @@ namespace BaseStructures
 		[CallerCount(0)]
 		public unsafe ProgressHandler() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ProgressHandler>.NativeClassPtr))
 		{
-			IntPtr num = default;
+			IntPtr exception = default;
 			// A null argument array is passed because the native constructor takes no parameters.
-			IntPtr* intPtr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ProgressHandler.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+			IntPtr* args = null;
+			IL2CPP.il2cpp_runtime_invoke(ProgressHandler.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			// The native exception pointer is filled in by the invoke call; without this check a
 			// failed native constructor would pass unnoticed.
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 		
 		static ProgressHandler()

@@ -28,10 +28,10 @@ public sealed class ReadonlyIntHashSet : Il2CppSystem.ValueType
         {
             // The field is read straight from native memory at the offset the runtime reports, so
             // no native getter runs.
-            global::System.IntPtr intPtr = (global::System.IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReadonlyIntHashSet.NativeFieldInfoPtr__data));
-            IntPtr @object = *(IntPtr*)(void*)intPtr;
+            global::System.IntPtr fieldAddress = (global::System.IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReadonlyIntHashSet.NativeFieldInfoPtr__data));
+            IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
             // A null native reference comes back as null rather than as an empty managed HashSet.
-            return (@object != IntPtr.Zero) ? Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.HashSet<int>>(@object) : null;
+            return (fieldValue != IntPtr.Zero) ? Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.HashSet<int>>(fieldValue) : null;
         }
         set
         {
@@ -52,11 +52,11 @@ public sealed class ReadonlyIntHashSet : Il2CppSystem.ValueType
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ReadonlyIntHashSet>.NativeClassPtr))
     {
         IntPtr exc = default(IntPtr);
-        void** ptr = stackalloc void*[1];
-        *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(data);
+        void** args = stackalloc void*[1];
+        *args = (void*)IL2CPP.Il2CppObjectBaseToPtr(data);
         // Value-type methods must be invoked on the unboxed data, not on the box header, so every
         // native call here unboxes this first.
-        IL2CPP.il2cpp_runtime_invoke(ReadonlyIntHashSet.NativeMethodInfoPtr__ctor_Public_Void_HashSet_1_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(ReadonlyIntHashSet.NativeMethodInfoPtr__ctor_Public_Void_HashSet_1_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, ref exc);
         // A native exception is rethrown here as a managed one, so failures never pass silently.
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -70,12 +70,12 @@ public sealed class ReadonlyIntHashSet : Il2CppSystem.ValueType
             // Throws early if this wrapper has no native object behind it.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
-            IntPtr intPtr = global::System.IntPtr.Zero;
+            IntPtr args = global::System.IntPtr.Zero;
             // The call takes no arguments, so a null argument array is passed.
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ReadonlyIntHashSet.NativeMethodInfoPtr_get_Count_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)((IntPtr*)(void*)intPtr), ref exc);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ReadonlyIntHashSet.NativeMethodInfoPtr_get_Count_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)((IntPtr*)(void*)args), ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The result comes back boxed and is unboxed to read the int.
-            return *(int*)(nint)IL2CPP.il2cpp_object_unbox(ret);
+            return *(int*)IL2CPP.il2cpp_object_unbox(ret);
         }
     }
 
@@ -85,11 +85,11 @@ public sealed class ReadonlyIntHashSet : Il2CppSystem.ValueType
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
-        void** ptr = stackalloc void*[1];
-        *ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ReadonlyIntHashSet.NativeMethodInfoPtr_IsEqual_Public_Boolean_ReadonlyIntHashSet_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+        void** args = stackalloc void*[1];
+        *args = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
+        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ReadonlyIntHashSet.NativeMethodInfoPtr_IsEqual_Public_Boolean_ReadonlyIntHashSet_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(ret);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
     }
 
     [CallerCount(0)]
@@ -98,12 +98,12 @@ public sealed class ReadonlyIntHashSet : Il2CppSystem.ValueType
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
-        IntPtr intPtr = global::System.IntPtr.Zero;
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ReadonlyIntHashSet.NativeMethodInfoPtr_GetCopy_Public_ReadonlyIntHashSet_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)((IntPtr*)(void*)intPtr), ref exc);
+        IntPtr args = global::System.IntPtr.Zero;
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(ReadonlyIntHashSet.NativeMethodInfoPtr_GetCopy_Public_ReadonlyIntHashSet_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)((IntPtr*)(void*)args), ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // Wraps the returned pointer without a null check, so the result's validity depends on
         // what the native method returns.
-        return new ReadonlyIntHashSet(ptr);
+        return new ReadonlyIntHashSet(result);
     }
 
     public ReadonlyIntHashSet(global::System.IntPtr pointer)

@@ -41,9 +41,9 @@ public sealed class ReadonlyStructList<T> : Il2CppSystem.ValueType where T : new
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ReadonlyStructList<T>>.NativeClassPtr))
     {
         IntPtr exc = default(IntPtr);
-        void** ptr = stackalloc void*[1];
-        *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(data);
-        IL2CPP.il2cpp_runtime_invoke(ReadonlyStructList<T>.NativeMethodInfoPtr__ctor_Public_Void_Il2CppArrayBase_1_T_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+        void** args = stackalloc void*[1];
+        *args = (void*)IL2CPP.Il2CppObjectBaseToPtr(data);
+        IL2CPP.il2cpp_runtime_invoke(ReadonlyStructList<T>.NativeMethodInfoPtr__ctor_Public_Void_Il2CppArrayBase_1_T_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -53,11 +53,11 @@ public sealed class ReadonlyStructList<T> : Il2CppSystem.ValueType where T : new
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
-        void** ptr = stackalloc void*[1];
-        *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(checkEvent);
-        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ReadonlyStructList<T>.NativeMethodInfoPtr_Contains_Public_Boolean_Func_2_T_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+        void** args = stackalloc void*[1];
+        *args = (void*)IL2CPP.Il2CppObjectBaseToPtr(checkEvent);
+        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ReadonlyStructList<T>.NativeMethodInfoPtr_Contains_Public_Boolean_Func_2_T_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(ret);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
     }
 
     public unsafe int Count
@@ -67,10 +67,10 @@ public sealed class ReadonlyStructList<T> : Il2CppSystem.ValueType where T : new
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
-            IntPtr intPtr = global::System.IntPtr.Zero;
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ReadonlyStructList<T>.NativeMethodInfoPtr_get_Count_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)((IntPtr*)(void*)intPtr), ref exc);
+            IntPtr args = global::System.IntPtr.Zero;
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ReadonlyStructList<T>.NativeMethodInfoPtr_get_Count_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)((IntPtr*)(void*)args), ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(int*)(nint)IL2CPP.il2cpp_object_unbox(ret);
+            return *(int*)IL2CPP.il2cpp_object_unbox(ret);
         }
     }
 
@@ -78,9 +78,9 @@ public sealed class ReadonlyStructList<T> : Il2CppSystem.ValueType where T : new
     {
         get
         {
-            IntPtr intPtr = (global::System.IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReadonlyStructList<T>.NativeFieldInfoPtr__data));
+            IntPtr fieldAddress = (global::System.IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReadonlyStructList<T>.NativeFieldInfoPtr__data));
             // The stored native array pointer is wrapped as it is found, with no copy made.
-            return Il2CppArrayBase<T>.WrapNativeGenericArrayPointer(*(IntPtr*)(void*)intPtr);
+            return Il2CppArrayBase<T>.WrapNativeGenericArrayPointer(*(IntPtr*)(void*)fieldAddress);
         }
         set
         {

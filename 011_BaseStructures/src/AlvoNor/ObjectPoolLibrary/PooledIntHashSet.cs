@@ -14,10 +14,10 @@ public class PooledIntHashSet : PooledHashSet<int>
 	public unsafe PooledIntHashSet() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PooledIntHashSet>.NativeClassPtr))
 	{
 		IntPtr exc = default(IntPtr);
-		IntPtr* ptr = null;
+		IntPtr* args = null;
 		// Runs the native parameterless constructor on the object that the chained constructor
 		// already allocated, passing a null argument array.
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 		// Rethrows any native exception as a managed one.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}

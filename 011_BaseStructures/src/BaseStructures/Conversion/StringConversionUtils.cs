@@ -28,17 +28,17 @@ namespace BaseStructures.Conversion
         public static unsafe float StringPartToFloat(string text)
         {
             // Receives the native exception object, if any; it stays zero when the call succeeds.
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             // One-slot argument array holding the native string for the single parameter.
-            IntPtr* ptr = stackalloc IntPtr[1];
-            *ptr = IL2CPP.ManagedStringToIl2Cpp(text);
+            IntPtr* args = stackalloc IntPtr[1];
+            *args = IL2CPP.ManagedStringToIl2Cpp(text);
             // Static method, so no instance pointer is passed; the result comes back boxed.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StringPartToFloat_Public_Static_Single_String_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StringPartToFloat_Public_Static_Single_String_0, IntPtr.Zero, (void**)args, ref exception);
             // Rethrows a native exception as a managed one before the result is read, since the
             // boxed result cannot be relied on after a failure.
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // Unboxes the native float result by reading the raw value at the unboxed address.
-            return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+            return *(float*)(void*)IL2CPP.il2cpp_object_unbox(result);
         }
 
         static StringConversionUtils()
