@@ -15,7 +15,7 @@ namespace Coffee.UISoftMask
         public unsafe void Release()
         {
             var il2CppException = System.IntPtr.Zero;
-            System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Release_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2CppException);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Release_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2CppException);
             Il2CppException.RaiseExceptionIfNecessary(il2CppException);
         }
 
@@ -23,7 +23,7 @@ namespace Coffee.UISoftMask
         public unsafe MaterialEntry() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MaterialEntry>.NativeClassPtr))
         {
             var il2CppException = System.IntPtr.Zero;
-            System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2CppException);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2CppException);
             Il2CppException.RaiseExceptionIfNecessary(il2CppException);
         }
 
@@ -59,11 +59,11 @@ namespace Coffee.UISoftMask
             }
             set
             {
-                var gcHandlePtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                var self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Reference fields must go through the write barrier so the native garbage
                 // collector sees the new reference. A null value stores a zero pointer and clears
                 // the field.
-                IL2CPP.FieldWriteWbarrierStub(gcHandlePtr, gcHandlePtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_material), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.FieldWriteWbarrierStub(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_material), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -76,8 +76,8 @@ namespace Coffee.UISoftMask
             set
             {
                 // The count is a plain int, so it is stored directly without a write barrier.
-                var gcHandlePtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                *(int*)(gcHandlePtr  + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_referenceCount)) = value;
+                var self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                *(int*)(self  + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_referenceCount)) = value;
             }
         }
     }

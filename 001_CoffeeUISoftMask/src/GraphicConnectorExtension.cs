@@ -17,7 +17,7 @@ namespace Coffee.UISoftMask
 		static GraphicConnectorExtension()
 		{
 			// A static class can't be a type argument of the class pointer store, so its class
-			// pointer stays in a local; no line gives the tokens, so the methods are found by name.
+			// pointer stays in a local; the methods are found by name.
 			nint klass = IL2CPP.GetIl2CppClass("Coffee.SoftMaskForUGUI.dll", "Coffee.UISoftMask", "GraphicConnectorExtension");
 			IL2CPP.il2cpp_runtime_class_init(klass);
 			NativeMethodInfoPtr_SetVerticesDirtyEx_Public_Static_Void_Graphic_0 = IL2CPP.GetIl2CppMethod(klass, false, "SetVerticesDirtyEx", "System.Void", "UnityEngine.UI.Graphic");

@@ -25,8 +25,7 @@ namespace Coffee.UISoftMask
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_MaterialMap, &objectPointer);
                 // A null native pointer maps to null instead of a wrapper; otherwise the pool
                 // returns a managed wrapper for the native dictionary.
-                var returnValue = objectPointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.Dictionary<global::UnityEngine.Hash128, global::Coffee.UISoftMask.MaterialEntry>>(objectPointer);
-                return returnValue;
+                return objectPointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.Dictionary<global::UnityEngine.Hash128, global::Coffee.UISoftMask.MaterialEntry>>(objectPointer);
             }
             set
             {

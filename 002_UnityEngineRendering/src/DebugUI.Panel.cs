@@ -47,11 +47,11 @@ namespace UnityEngine.Rendering
                 {
                     get
                     {
-                        IntPtr ptr;
-                        IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__29_0, (void*)&ptr);
+                        IntPtr fieldValue;
+                        IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__29_0, (void*)&fieldValue);
                         // A null native pointer maps to null; anything else is wrapped through the
                         // object pool.
-                        return ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Action<DebugUI.Panel>>(ptr);
+                        return fieldValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Action<DebugUI.Panel>>(fieldValue);
                     }
                     set
                     {

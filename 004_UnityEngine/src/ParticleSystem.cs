@@ -39,7 +39,7 @@ public sealed partial class ParticleSystem
         var klass = IL2CPP.GetIl2CppClass("UnityEngine.ParticleSystemModule.dll", "UnityEngine", "ParticleSystem");
         Il2CppClassPointerStore<ParticleSystem>.NativeClassPtr = klass;
         IL2CPP.il2cpp_runtime_class_init(klass);
-        // No line gives the tokens, so the methods are found by name and signature.
+        // The methods are found by name and signature.
         NativeMethodInfoPtr_ResetPreMappedBufferMemory_Public_Static_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "ResetPreMappedBufferMemory", "System.Void");
         NativeMethodInfoPtr_AllocateAxisOfRotationAttribute_Public_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "AllocateAxisOfRotationAttribute", "System.Void");
         NativeMethodInfoPtr_AllocateMeshIndexAttribute_Public_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "AllocateMeshIndexAttribute", "System.Void");

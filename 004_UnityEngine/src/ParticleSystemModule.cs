@@ -20,14 +20,14 @@ public sealed partial class ParticleSystem : Component
     {
         // Starts as zero so that RaiseExceptionIfNecessary treats it as "no exception" unless the
         // runtime fills it in.
-        var intPtr = default(IntPtr);
+        var exception = default(IntPtr);
         // The method is static, so IntPtr.Zero is passed as the instance. The null argument
-        // pointer matches its empty parameter list. Any native exception is written into intPtr,
+        // pointer matches its empty parameter list. Any native exception is written into exception,
         // not thrown.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetPreMappedBufferMemory_Public_Static_Void_0, IntPtr.Zero, null, ref intPtr);
-        // Turns a native exception captured in intPtr into a managed one. With no exception, the
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetPreMappedBufferMemory_Public_Static_Void_0, IntPtr.Zero, null, ref exception);
+        // Turns a native exception captured in exception into a managed one. With no exception, the
         // call returns normally and the method ends.
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [CallerCount(0)]
@@ -37,12 +37,12 @@ public sealed partial class ParticleSystem : Component
         // The result is thrown away on purpose. The call is made first so that a dead or null
         // native instance raises a managed error before the invoke.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        var intPtr = default(IntPtr);
+        var exception = default(IntPtr);
         // The native pointer is fetched again here and used as the instance. The method returns
         // void, so the invoke result is ignored.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AllocateAxisOfRotationAttribute_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AllocateAxisOfRotationAttribute_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
         // Without this check, a native failure during allocation would go unnoticed by the caller.
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [CallerCount(0)]
@@ -51,12 +51,12 @@ public sealed partial class ParticleSystem : Component
     {
         // Same early null check as AllocateAxisOfRotationAttribute, done before the native call.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        var intPtr = default(IntPtr);
+        var exception = default(IntPtr);
         // The instance pointer and no arguments are passed, the same as the axis-of-rotation
         // allocation above.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AllocateMeshIndexAttribute_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AllocateMeshIndexAttribute_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
         // Surfaces any native exception raised during allocation.
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [CallerCount(0)]
@@ -67,18 +67,18 @@ public sealed partial class ParticleSystem : Component
         // managed code before any native call is made. The pointer it returns is not kept, and it
         // is fetched again as the call target.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        var intPtr = default(IntPtr);
-        // intPtr2 is the boxed return value, while intPtr is only an out slot for a native
+        var exception = default(IntPtr);
+        // result is the boxed return value, while exception is only an out slot for a native
         // exception. Keep the two apart: swapping them would unbox an exception object.
-        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetManagedJobHandle_Internal_JobHandle_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+        var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetManagedJobHandle_Internal_JobHandle_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
         // This must run before the unbox below, so a failed call throws instead of reading a bad
         // pointer.
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
         // The runtime hands back a value-type result boxed, so unboxing yields a pointer to the
         // JobHandle data inside that box, and dereferencing it copies the struct out. This must
-        // come after the exception check, because when the native call throws, intPtr2 is not a
+        // come after the exception check, because when the native call throws, result is not a
         // valid boxed JobHandle.
-        return *(JobHandle*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+        return *(JobHandle*)(void*)IL2CPP.il2cpp_object_unbox(result);
     }
 
     /// <summary>
@@ -93,13 +93,13 @@ public sealed partial class ParticleSystem : Component
             // Same up-front null check as the other instance members. Every module getter below
             // starts this way.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var intPtr = default(IntPtr);
+            var exception = default(IntPtr);
             // The module is a value type in the native runtime, so result points to a boxed
             // module. The null argument list matches a getter that takes no parameters.
-            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_main_Public_get_MainModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
-            // A native exception is reported only through intPtr and never thrown directly.
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_main_Public_get_MainModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            // A native exception is reported only through exception and never thrown directly.
             // Without this call, a failure would silently return a wrapper over an invalid result.
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // The wrapper is built over the boxed object returned by the runtime. This only
             // happens after the exception check, so a failed native call never produces a module
             // wrapper.
@@ -117,12 +117,12 @@ public sealed partial class ParticleSystem : Component
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var intPtr = default(IntPtr);
+            var exception = default(IntPtr);
             // Same invoke pattern as main. The boxed EmissionModule comes back in result, and
-            // errors come back in intPtr.
-            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_emission_Public_get_EmissionModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+            // errors come back in exception.
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_emission_Public_get_EmissionModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
             // Rethrows before the wrapper is built, so no EmissionModule wraps a failed result.
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             return new EmissionModule(result);
         }
     }
@@ -137,10 +137,10 @@ public sealed partial class ParticleSystem : Component
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var intPtr = default(IntPtr);
+            var exception = default(IntPtr);
             // Same boxed-module pattern as main, for the Shape module.
-            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_shape_Public_get_ShapeModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_shape_Public_get_ShapeModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             return new ShapeModule(result);
         }
     }
@@ -155,11 +155,11 @@ public sealed partial class ParticleSystem : Component
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var intPtr = default(IntPtr);
+            var exception = default(IntPtr);
             // Same boxed-module pattern as main. Every module getter in this file shares the call,
             // check and wrap order.
-            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_velocityOverLifetime_Public_get_VelocityOverLifetimeModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_velocityOverLifetime_Public_get_VelocityOverLifetimeModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             return new VelocityOverLifetimeModule(result);
         }
     }
@@ -174,11 +174,11 @@ public sealed partial class ParticleSystem : Component
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var intPtr = default(IntPtr);
+            var exception = default(IntPtr);
             // The order is invoke, check, then wrap. Wrapping before the check would hide a native
             // exception.
-            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_limitVelocityOverLifetime_Public_get_LimitVelocityOverLifetimeModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_limitVelocityOverLifetime_Public_get_LimitVelocityOverLifetimeModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             return new LimitVelocityOverLifetimeModule(result);
         }
     }
@@ -193,10 +193,10 @@ public sealed partial class ParticleSystem : Component
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var intPtr = default(IntPtr);
+            var exception = default(IntPtr);
             // Same pattern as main, for the InheritVelocity module.
-            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_inheritVelocity_Public_get_InheritVelocityModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_inheritVelocity_Public_get_InheritVelocityModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             return new InheritVelocityModule(result);
         }
     }
@@ -211,10 +211,10 @@ public sealed partial class ParticleSystem : Component
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var intPtr = default(IntPtr);
+            var exception = default(IntPtr);
             // Same pattern as main, for the LifetimeByEmitterSpeed module.
-            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_lifetimeByEmitterSpeed_Public_get_LifetimeByEmitterSpeedModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_lifetimeByEmitterSpeed_Public_get_LifetimeByEmitterSpeedModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             return new LifetimeByEmitterSpeedModule(result);
         }
     }
@@ -229,10 +229,10 @@ public sealed partial class ParticleSystem : Component
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var intPtr = default(IntPtr);
+            var exception = default(IntPtr);
             // Same pattern as main. The returned wrapper is of type ForceOverLifetimeModule.
-            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_forceOverLifetime_Public_get_ForceOverLifetimeModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_forceOverLifetime_Public_get_ForceOverLifetimeModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             return new ForceOverLifetimeModule(result);
         }
     }
@@ -247,10 +247,10 @@ public sealed partial class ParticleSystem : Component
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var intPtr = default(IntPtr);
+            var exception = default(IntPtr);
             // Same pattern as main, for the ColorOverLifetime module.
-            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_colorOverLifetime_Public_get_ColorOverLifetimeModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_colorOverLifetime_Public_get_ColorOverLifetimeModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             return new ColorOverLifetimeModule(result);
         }
     }
@@ -265,10 +265,10 @@ public sealed partial class ParticleSystem : Component
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var intPtr = default(IntPtr);
+            var exception = default(IntPtr);
             // Same pattern as main, for the ColorBySpeed module.
-            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_colorBySpeed_Public_get_ColorBySpeedModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_colorBySpeed_Public_get_ColorBySpeedModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             return new ColorBySpeedModule(result);
         }
     }
@@ -283,10 +283,10 @@ public sealed partial class ParticleSystem : Component
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var intPtr = default(IntPtr);
+            var exception = default(IntPtr);
             // Same pattern as main, for the SizeOverLifetime module.
-            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_sizeOverLifetime_Public_get_SizeOverLifetimeModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_sizeOverLifetime_Public_get_SizeOverLifetimeModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             return new SizeOverLifetimeModule(result);
         }
     }
@@ -301,10 +301,10 @@ public sealed partial class ParticleSystem : Component
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var intPtr = default(IntPtr);
+            var exception = default(IntPtr);
             // Same pattern as main, for the SizeBySpeed module.
-            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_sizeBySpeed_Public_get_SizeBySpeedModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_sizeBySpeed_Public_get_SizeBySpeedModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             return new SizeBySpeedModule(result);
         }
     }
@@ -319,10 +319,10 @@ public sealed partial class ParticleSystem : Component
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var intPtr = default(IntPtr);
+            var exception = default(IntPtr);
             // Same pattern as main, for the RotationOverLifetime module.
-            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_rotationOverLifetime_Public_get_RotationOverLifetimeModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_rotationOverLifetime_Public_get_RotationOverLifetimeModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             return new RotationOverLifetimeModule(result);
         }
     }
@@ -337,10 +337,10 @@ public sealed partial class ParticleSystem : Component
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var intPtr = default(IntPtr);
+            var exception = default(IntPtr);
             // Same pattern as main, for the RotationBySpeed module.
-            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_rotationBySpeed_Public_get_RotationBySpeedModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_rotationBySpeed_Public_get_RotationBySpeedModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             return new RotationBySpeedModule(result);
         }
     }
@@ -355,10 +355,10 @@ public sealed partial class ParticleSystem : Component
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var intPtr = default(IntPtr);
+            var exception = default(IntPtr);
             // Same pattern as main, for the ExternalForces module.
-            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_externalForces_Public_get_ExternalForcesModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_externalForces_Public_get_ExternalForcesModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             return new ExternalForcesModule(result);
         }
     }
@@ -373,10 +373,10 @@ public sealed partial class ParticleSystem : Component
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var intPtr = default(IntPtr);
+            var exception = default(IntPtr);
             // Same pattern as main, for the Noise module.
-            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_noise_Public_get_NoiseModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_noise_Public_get_NoiseModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             return new NoiseModule(result);
         }
     }
@@ -391,10 +391,10 @@ public sealed partial class ParticleSystem : Component
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var intPtr = default(IntPtr);
+            var exception = default(IntPtr);
             // Same pattern as main, for the Collision module.
-            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_collision_Public_get_CollisionModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_collision_Public_get_CollisionModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             return new CollisionModule(result);
         }
     }
@@ -409,10 +409,10 @@ public sealed partial class ParticleSystem : Component
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var intPtr = default(IntPtr);
+            var exception = default(IntPtr);
             // Same pattern as main, for the Trigger module.
-            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_trigger_Public_get_TriggerModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_trigger_Public_get_TriggerModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             return new TriggerModule(result);
         }
     }
@@ -427,10 +427,10 @@ public sealed partial class ParticleSystem : Component
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var intPtr = default(IntPtr);
+            var exception = default(IntPtr);
             // Same pattern as main, for the SubEmitters module.
-            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_subEmitters_Public_get_SubEmittersModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_subEmitters_Public_get_SubEmittersModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             return new SubEmittersModule(result);
         }
     }
@@ -445,10 +445,10 @@ public sealed partial class ParticleSystem : Component
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var intPtr = default(IntPtr);
+            var exception = default(IntPtr);
             // Same pattern as main, for the TextureSheetAnimation module.
-            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_textureSheetAnimation_Public_get_TextureSheetAnimationModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_textureSheetAnimation_Public_get_TextureSheetAnimationModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             return new TextureSheetAnimationModule(result);
         }
     }

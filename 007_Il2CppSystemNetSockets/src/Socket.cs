@@ -67,8 +67,7 @@ namespace Il2CppSystem.Net.Sockets
 
             /// <summary>
             /// The compiler-generated class is found by its native name through the socket's class
-            /// pointer; no line gives the tokens, so each lambda is found by its native name and
-            /// signature.
+            /// pointer; each lambda is found by its native name and signature.
             /// </summary>
             static __c()
             {

@@ -19,7 +19,7 @@ public sealed class NativeIntegerAttribute : Attribute
         void** __args = null;
         // The object is allocated by the chained constructor, then the native parameterless
         // constructor runs on it, and any native exception is rethrown here.
-        var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
     static NativeIntegerAttribute()

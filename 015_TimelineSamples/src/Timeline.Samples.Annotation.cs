@@ -33,12 +33,12 @@ public unsafe class AnnotationMarker : Marker
     [CallerCount(0)]
     public AnnotationMarker() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AnnotationMarker>.NativeClassPtr))
     {
-        var il2cpp_functionExecutionRet = default(IntPtr);
+        var exception = default(IntPtr);
         // The object is allocated above without running any constructor; this call runs the native
         // one on it, and a native exception comes back in the out value to be rethrown as a
         // managed one.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref il2cpp_functionExecutionRet);
-        Il2CppException.RaiseExceptionIfNecessary(il2cpp_functionExecutionRet);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     
     static AnnotationMarker()
@@ -68,16 +68,16 @@ public unsafe class AnnotationMarker : Marker
         {
             // The field lives at an offset reported by the runtime, so the address is recomputed
             // from the field info on each access.
-            var pointer = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_title));
-            return IL2CPP.Il2CppStringToManaged(*(IntPtr*) pointer);
+            var fieldAddress = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_title));
+            return IL2CPP.Il2CppStringToManaged(*(IntPtr*) fieldAddress);
         }
         set
         {
-            var pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The field holds a reference, so the store goes through the write-barrier helper for
             // the garbage collector to see it; color and showLineOverlay hold plain values and are
             // written directly.
-            IL2CPP.FieldWriteWbarrierStub(pointer, (IntPtr) ((byte*) pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_title)), IL2CPP.ManagedStringToIl2Cpp(value));
+            IL2CPP.FieldWriteWbarrierStub(self, (IntPtr) ((byte*) self + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_title)), IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
     
@@ -85,10 +85,10 @@ public unsafe class AnnotationMarker : Marker
     {
         get
         {
-            var pointer = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_color));
+            var fieldAddress = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_color));
             // Reads the struct in place, which relies on the managed Color layout of four floats
             // matching the native field.
-            return *(Color*) pointer;
+            return *(Color*) fieldAddress;
         }
         set
         {
@@ -101,8 +101,8 @@ public unsafe class AnnotationMarker : Marker
     {
         get
         {
-            var pointer = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_showLineOverlay));
-            return *(bool*) pointer;
+            var fieldAddress = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_showLineOverlay));
+            return *(bool*) fieldAddress;
         }
         set
         {
@@ -115,13 +115,13 @@ public unsafe class AnnotationMarker : Marker
     {
         get
         {
-            var pointer = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_description));
-            return IL2CPP.Il2CppStringToManaged(*(IntPtr*) pointer);
+            var fieldAddress = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_description));
+            return IL2CPP.Il2CppStringToManaged(*(IntPtr*) fieldAddress);
         }
         set
         {
-            var pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.FieldWriteWbarrierStub(pointer, (IntPtr) ((byte*) pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_description)), IL2CPP.ManagedStringToIl2Cpp(value));
+            var self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.FieldWriteWbarrierStub(self, (IntPtr) ((byte*) self + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_description)), IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
 }

@@ -47,13 +47,13 @@ public class TimeDilationPlayableAsset : PlayableAsset
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             // clipCaps is computed by native code. The result arrives as a boxed object that must
             // be unboxed.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_clipCaps_Public_Virtual_Final_New_get_ClipCaps_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_clipCaps_Public_Virtual_Final_New_get_ClipCaps_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // Copies the ClipCaps value out of the boxed native result.
-            return *(ClipCaps*)IL2CPP.il2cpp_object_unbox(intPtr2);
+            return *(ClipCaps*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
 

@@ -16,12 +16,12 @@ namespace Timeline.Samples
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
         public unsafe NoFoldOutAttribute() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NoFoldOutAttribute>.NativeClassPtr))
         {
-            IntPtr intPtr2 = default;
+            IntPtr exception = default;
             void** args = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NoFoldOutAttribute.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref intPtr2);
-            // Any native exception is only reported through intPtr2; this rethrows it as managed,
+            IL2CPP.il2cpp_runtime_invoke(NoFoldOutAttribute.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+            // Any native exception is only reported through exception; this rethrows it as managed,
             // otherwise a failed constructor would go unnoticed.
-            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             return;
         }
 

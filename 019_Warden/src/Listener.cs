@@ -34,19 +34,18 @@ namespace Warden
 		{
 			get
 			{
-				IntPtr value;
+				IntPtr fieldValue;
 				// The native runtime writes the field's raw object pointer into this local.
-				IL2CPP.il2cpp_field_static_get_value(Listener.NativeFieldInfoPtr_onReport, (void*)(&value));
-				IntPtr intPtr = value;
+				IL2CPP.il2cpp_field_static_get_value(Listener.NativeFieldInfoPtr_onReport, (void*)(&fieldValue));
 				Il2CppSystem.Action<ReportCode, string> result;
 				// An unset field reads as a zero pointer and is returned as null, not wrapped.
-				if (intPtr == IntPtr.Zero)
+				if (fieldValue == IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = Il2CppObjectPool.Get<Il2CppSystem.Action<ReportCode, string>>(intPtr);
+					result = Il2CppObjectPool.Get<Il2CppSystem.Action<ReportCode, string>>(fieldValue);
 				}
 				return result;
 			}

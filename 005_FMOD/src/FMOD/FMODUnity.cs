@@ -15,7 +15,7 @@ namespace FMOD
         {
             nint exc;
             nint* args = null;
-            nint returnPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(FMOD.Error.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**)args), out exc);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(FMOD.Error.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**)args), out exc);
             // Rethrows any exception from the native constructor as a managed exception.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -63,7 +63,7 @@ namespace FMOD.Studio
         {
             nint exc;
             nint* args = null;
-            nint returnPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::FMOD.Studio.STUDIO_VERSION.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**)args), out exc);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::FMOD.Studio.STUDIO_VERSION.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**)args), out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
@@ -87,18 +87,18 @@ namespace FMOD.Studio
         {
             get
             {
-                nint val;
-                // The address of val is passed so the runtime can write the native string pointer
+                nint fieldValue;
+                // The address of fieldValue is passed so the runtime can write the native string pointer
                 // into it.
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(global::FMOD.Studio.STUDIO_VERSION.NativeFieldInfoPtr_dll, ((void*)(&val)));
-                return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(val);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(global::FMOD.Studio.STUDIO_VERSION.NativeFieldInfoPtr_dll, ((void*)(&fieldValue)));
+                return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(fieldValue);
             }
 
             set
             {
                 // The string pointer itself is passed, not its address, as the runtime expects for
                 // reference-type static fields.
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(global::FMOD.Studio.STUDIO_VERSION.NativeFieldInfoPtr_dll, ((void*)((nint)Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value))));
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(global::FMOD.Studio.STUDIO_VERSION.NativeFieldInfoPtr_dll, ((void*)Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value)));
             }
         }
 
@@ -106,14 +106,14 @@ namespace FMOD.Studio
         {
             get
             {
-                nint val;
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(global::FMOD.Studio.STUDIO_VERSION.NativeFieldInfoPtr_dllSuffix, ((void*)(&val)));
-                return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(val);
+                nint fieldValue;
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(global::FMOD.Studio.STUDIO_VERSION.NativeFieldInfoPtr_dllSuffix, ((void*)(&fieldValue)));
+                return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(fieldValue);
             }
 
             set
             {
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(global::FMOD.Studio.STUDIO_VERSION.NativeFieldInfoPtr_dllSuffix, ((void*)((nint)Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value))));
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(global::FMOD.Studio.STUDIO_VERSION.NativeFieldInfoPtr_dllSuffix, ((void*)Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value)));
             }
         }
     }

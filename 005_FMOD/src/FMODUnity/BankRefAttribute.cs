@@ -21,10 +21,10 @@ namespace FMODUnity
         [CallerCount(0)]
         public unsafe BankRefAttribute() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BankRefAttribute>.NativeClassPtr))
         {
-            global::System.IntPtr ptr;
+            global::System.IntPtr exception;
             void** args = null;
-            global::System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FMODUnity.BankRefAttribute.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out ptr);
-            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
+            IL2CPP.il2cpp_runtime_invoke(FMODUnity.BankRefAttribute.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>

@@ -16,7 +16,7 @@ namespace FMODUnity
 		{
 			get
 			{
-				IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+				IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// The offset is read from the native field info, so the address follows the field
 				// layout of the running game.
 				IntPtr fieldAddress = objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_template);
@@ -26,11 +26,11 @@ namespace FMODUnity
 			}
 			set
 			{
-				IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+				IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr fieldAddress = objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_template);
 				// Stores through the write barrier so the IL2CPP garbage collector sees the new
 				// reference; a plain pointer store could let the referenced object be collected.
-				IL2CPP.FieldWriteWbarrierStub(objectPointer, fieldAddress, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+				IL2CPP.FieldWriteWbarrierStub(objectPointer, fieldAddress, IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1508864, XrefRangeEnd = 1508872, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -40,7 +40,7 @@ namespace FMODUnity
 			IntPtr exc;
 			// Allocation alone runs no constructor, so the native parameterless constructor is
 			// invoked here.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), default(void**), out exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), default(void**), out exc);
 			// Rethrows any native exception as a managed one.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
