@@ -69,11 +69,11 @@ public class BinaryMessage : Il2CppSystem.Object
 			// native object throws before anything else runs.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The getter takes no arguments, so the argument array is null.
-			IntPtr* intPtr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BinaryMessage.NativeMethodInfoPtr_get_Type_Public_Virtual_Final_New_get_MessageType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var ret);
-			Il2CppException.RaiseExceptionIfNecessary(ret);
+			IntPtr* args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(BinaryMessage.NativeMethodInfoPtr_get_Type_Public_Virtual_Final_New_get_MessageType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The enum comes back boxed. It is unboxed and read as MessageType.
-			return *(MessageType*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(MessageType*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -84,10 +84,10 @@ public class BinaryMessage : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* intPtr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BinaryMessage.NativeMethodInfoPtr_get_Namespace_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var ret);
-			Il2CppException.RaiseExceptionIfNecessary(ret);
-			return IL2CPP.Il2CppStringToManaged(intPtr2);
+			IntPtr* args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(BinaryMessage.NativeMethodInfoPtr_get_Namespace_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return IL2CPP.Il2CppStringToManaged(result);
 		}
 		[CallerCount(143)]
 		[CachedScanResults(RefRangeStart = 2, RefRangeEnd = 145, XrefRangeStart = 2, XrefRangeEnd = 145, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -96,10 +96,10 @@ public class BinaryMessage : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// One slot holds the single argument. The managed string is converted to a native
 			// string before the call.
-			IntPtr* intPtr = stackalloc IntPtr[1];
-			*intPtr = IL2CPP.ManagedStringToIl2Cpp(value);
-			IL2CPP.il2cpp_runtime_invoke(BinaryMessage.NativeMethodInfoPtr_set_Namespace_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var ret);
-			Il2CppException.RaiseExceptionIfNecessary(ret);
+			IntPtr* args = stackalloc IntPtr[1];
+			*args = IL2CPP.ManagedStringToIl2Cpp(value);
+			IL2CPP.il2cpp_runtime_invoke(BinaryMessage.NativeMethodInfoPtr_set_Namespace_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
 
@@ -110,20 +110,20 @@ public class BinaryMessage : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* intPtr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BinaryMessage.NativeMethodInfoPtr_get_Event_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var ret);
-			Il2CppException.RaiseExceptionIfNecessary(ret);
-			return IL2CPP.Il2CppStringToManaged(intPtr2);
+			IntPtr* args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(BinaryMessage.NativeMethodInfoPtr_get_Event_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return IL2CPP.Il2CppStringToManaged(result);
 		}
 		[CallerCount(74)]
 		[CachedScanResults(RefRangeStart = 63500, RefRangeEnd = 63574, XrefRangeStart = 63500, XrefRangeEnd = 63574, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		set
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* intPtr = stackalloc IntPtr[1];
-			*intPtr = IL2CPP.ManagedStringToIl2Cpp(value);
-			IL2CPP.il2cpp_runtime_invoke(BinaryMessage.NativeMethodInfoPtr_set_Event_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var ret);
-			Il2CppException.RaiseExceptionIfNecessary(ret);
+			IntPtr* args = stackalloc IntPtr[1];
+			*args = IL2CPP.ManagedStringToIl2Cpp(value);
+			IL2CPP.il2cpp_runtime_invoke(BinaryMessage.NativeMethodInfoPtr_set_Event_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
 
@@ -133,11 +133,11 @@ public class BinaryMessage : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* intPtr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BinaryMessage.NativeMethodInfoPtr_get_Id_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var ret);
-			Il2CppException.RaiseExceptionIfNecessary(ret);
+			IntPtr* args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(BinaryMessage.NativeMethodInfoPtr_get_Id_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The Int32 comes back boxed and is unboxed before it is read.
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -148,23 +148,22 @@ public class BinaryMessage : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* intPtr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BinaryMessage.NativeMethodInfoPtr_get_JsonElements_Public_Virtual_Final_New_get_List_1_JsonElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var ret);
-			Il2CppException.RaiseExceptionIfNecessary(ret);
-			IntPtr obj = intPtr2;
+			IntPtr* args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(BinaryMessage.NativeMethodInfoPtr_get_JsonElements_Public_Virtual_Final_New_get_List_1_JsonElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A zero result maps to null. Any other value is resolved to a wrapper through
 			// Il2CppObjectPool.
-			return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<List<Il2CppSystem.Text.Json.JsonElement>>(obj);
+			return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<List<Il2CppSystem.Text.Json.JsonElement>>(result);
 		}
 		[CallerCount(35)]
 		[CachedScanResults(RefRangeStart = 72315, RefRangeEnd = 72350, XrefRangeStart = 72315, XrefRangeEnd = 72350, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		set
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* intPtr = stackalloc IntPtr[1];
-			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IL2CPP.il2cpp_runtime_invoke(BinaryMessage.NativeMethodInfoPtr_set_JsonElements_Public_set_Void_List_1_JsonElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var ret);
-			Il2CppException.RaiseExceptionIfNecessary(ret);
+			IntPtr* args = stackalloc IntPtr[1];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(value);
+			IL2CPP.il2cpp_runtime_invoke(BinaryMessage.NativeMethodInfoPtr_set_JsonElements_Public_set_Void_List_1_JsonElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
 
@@ -175,20 +174,20 @@ public class BinaryMessage : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* intPtr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BinaryMessage.NativeMethodInfoPtr_get_Json_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var ret);
-			Il2CppException.RaiseExceptionIfNecessary(ret);
-			return IL2CPP.Il2CppStringToManaged(intPtr2);
+			IntPtr* args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(BinaryMessage.NativeMethodInfoPtr_get_Json_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return IL2CPP.Il2CppStringToManaged(result);
 		}
 		[CallerCount(31)]
 		[CachedScanResults(RefRangeStart = 139730, RefRangeEnd = 139761, XrefRangeStart = 139730, XrefRangeEnd = 139761, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		set
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* intPtr = stackalloc IntPtr[1];
-			*intPtr = IL2CPP.ManagedStringToIl2Cpp(value);
-			IL2CPP.il2cpp_runtime_invoke(BinaryMessage.NativeMethodInfoPtr_set_Json_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var ret);
-			Il2CppException.RaiseExceptionIfNecessary(ret);
+			IntPtr* args = stackalloc IntPtr[1];
+			*args = IL2CPP.ManagedStringToIl2Cpp(value);
+			IL2CPP.il2cpp_runtime_invoke(BinaryMessage.NativeMethodInfoPtr_set_Json_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
 
@@ -201,10 +200,10 @@ public class BinaryMessage : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* intPtr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BinaryMessage.NativeMethodInfoPtr_get_BinaryCount_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var ret);
-			Il2CppException.RaiseExceptionIfNecessary(ret);
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			IntPtr* args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(BinaryMessage.NativeMethodInfoPtr_get_BinaryCount_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -218,22 +217,21 @@ public class BinaryMessage : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* intPtr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BinaryMessage.NativeMethodInfoPtr_get_OutgoingBytes_Public_Virtual_Final_New_get_List_1_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var ret);
-			Il2CppException.RaiseExceptionIfNecessary(ret);
-			IntPtr obj = intPtr2;
+			IntPtr* args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(BinaryMessage.NativeMethodInfoPtr_get_OutgoingBytes_Public_Virtual_Final_New_get_List_1_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A zero result maps to null. Otherwise the native list is resolved to a wrapper.
-			return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<List<Il2CppStructArray<byte>>>(obj);
+			return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<List<Il2CppStructArray<byte>>>(result);
 		}
 		[CallerCount(27)]
 		[CachedScanResults(RefRangeStart = 259726, RefRangeEnd = 259753, XrefRangeStart = 259726, XrefRangeEnd = 259753, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		set
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* intPtr = stackalloc IntPtr[1];
-			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IL2CPP.il2cpp_runtime_invoke(BinaryMessage.NativeMethodInfoPtr_set_OutgoingBytes_Public_Virtual_Final_New_set_Void_List_1_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var ret);
-			Il2CppException.RaiseExceptionIfNecessary(ret);
+			IntPtr* args = stackalloc IntPtr[1];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(value);
+			IL2CPP.il2cpp_runtime_invoke(BinaryMessage.NativeMethodInfoPtr_set_OutgoingBytes_Public_Virtual_Final_New_set_Void_List_1_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
 
@@ -244,22 +242,21 @@ public class BinaryMessage : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* intPtr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BinaryMessage.NativeMethodInfoPtr_get_IncomingBytes_Public_Virtual_Final_New_get_List_1_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var ret);
-			Il2CppException.RaiseExceptionIfNecessary(ret);
-			IntPtr obj = intPtr2;
+			IntPtr* args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(BinaryMessage.NativeMethodInfoPtr_get_IncomingBytes_Public_Virtual_Final_New_get_List_1_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A zero result maps to null. Otherwise the native list is resolved to a wrapper.
-			return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<List<Il2CppStructArray<byte>>>(obj);
+			return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<List<Il2CppStructArray<byte>>>(result);
 		}
 		[CallerCount(18)]
 		[CachedScanResults(RefRangeStart = 416, RefRangeEnd = 434, XrefRangeStart = 416, XrefRangeEnd = 434, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		set
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* intPtr = stackalloc IntPtr[1];
-			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IL2CPP.il2cpp_runtime_invoke(BinaryMessage.NativeMethodInfoPtr_set_IncomingBytes_Public_Virtual_Final_New_set_Void_List_1_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var ret);
-			Il2CppException.RaiseExceptionIfNecessary(ret);
+			IntPtr* args = stackalloc IntPtr[1];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(value);
+			IL2CPP.il2cpp_runtime_invoke(BinaryMessage.NativeMethodInfoPtr_set_IncomingBytes_Public_Virtual_Final_New_set_Void_List_1_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
 
@@ -268,10 +265,10 @@ public class BinaryMessage : Il2CppSystem.Object
 	public virtual unsafe void Read(string msg)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr* intPtr = stackalloc IntPtr[1];
-		*intPtr = IL2CPP.ManagedStringToIl2Cpp(msg);
-		IL2CPP.il2cpp_runtime_invoke(BinaryMessage.NativeMethodInfoPtr_Read_Public_Virtual_Final_New_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var ret);
-		Il2CppException.RaiseExceptionIfNecessary(ret);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = IL2CPP.ManagedStringToIl2Cpp(msg);
+		IL2CPP.il2cpp_runtime_invoke(BinaryMessage.NativeMethodInfoPtr_Read_Public_Virtual_Final_New_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
@@ -279,10 +276,10 @@ public class BinaryMessage : Il2CppSystem.Object
 	public virtual unsafe string Write()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr* intPtr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BinaryMessage.NativeMethodInfoPtr_Write_Public_Virtual_Final_New_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var ret);
-		Il2CppException.RaiseExceptionIfNecessary(ret);
-		return IL2CPP.Il2CppStringToManaged(intPtr2);
+		IntPtr* args = null;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(BinaryMessage.NativeMethodInfoPtr_Write_Public_Virtual_Final_New_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+		return IL2CPP.Il2CppStringToManaged(result);
 	}
 
 	/// <summary>
@@ -367,15 +364,15 @@ public class BinaryMessage : Il2CppSystem.Object
 		{
 			// The field offset from the field info is added to the object's base pointer. The
 			// pointer stored there is then read as a native string.
-			IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Namespace_k__BackingField));
-			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)ptr);
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Namespace_k__BackingField));
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)fieldAddress);
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Reference-typed fields are written through the write barrier so the native garbage
 			// collector sees the new reference. A plain pointer store would bypass the barrier.
-			IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Namespace_k__BackingField)), IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.FieldWriteWbarrierStub(self, (IntPtr)((byte*)(void*)self + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Namespace_k__BackingField)), IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 
@@ -383,13 +380,13 @@ public class BinaryMessage : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Event_k__BackingField));
-			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)ptr);
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Event_k__BackingField));
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)fieldAddress);
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Event_k__BackingField)), IL2CPP.ManagedStringToIl2Cpp(value));
+			IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.FieldWriteWbarrierStub(self, (IntPtr)((byte*)(void*)self + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Event_k__BackingField)), IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 
@@ -410,18 +407,18 @@ public class BinaryMessage : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__JsonElements_k__BackingField));
-			IntPtr obj = *(IntPtr*)(void*)ptr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__JsonElements_k__BackingField));
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 			// A zero pointer in the field maps to null. Any other value is resolved to a wrapper
 			// through Il2CppObjectPool.
-			return (*(IntPtr*)(void*)ptr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<List<Il2CppSystem.Text.Json.JsonElement>>(obj);
+			return (*(IntPtr*)(void*)fieldAddress == IntPtr.Zero) ? null : Il2CppObjectPool.Get<List<Il2CppSystem.Text.Json.JsonElement>>(fieldValue);
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The list pointer is stored through the write barrier. A null list is converted
 			// without a NotNull check.
-			IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__JsonElements_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.FieldWriteWbarrierStub(self, (IntPtr)((byte*)(void*)self + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__JsonElements_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -429,13 +426,13 @@ public class BinaryMessage : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Json_k__BackingField));
-			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)ptr);
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Json_k__BackingField));
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)fieldAddress);
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Json_k__BackingField)), IL2CPP.ManagedStringToIl2Cpp(value));
+			IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.FieldWriteWbarrierStub(self, (IntPtr)((byte*)(void*)self + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Json_k__BackingField)), IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 
@@ -483,17 +480,17 @@ public class BinaryMessage : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__OutgoingBytes_k__BackingField));
-			IntPtr obj = *(IntPtr*)(void*)ptr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__OutgoingBytes_k__BackingField));
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 			// A zero pointer in the field maps to null. Otherwise it is resolved to a wrapper.
-			return (*(IntPtr*)(void*)ptr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<List<Il2CppStructArray<byte>>>(obj);
+			return (*(IntPtr*)(void*)fieldAddress == IntPtr.Zero) ? null : Il2CppObjectPool.Get<List<Il2CppStructArray<byte>>>(fieldValue);
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The list pointer is stored through the write barrier so the collector tracks the new
 			// reference.
-			IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__OutgoingBytes_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.FieldWriteWbarrierStub(self, (IntPtr)((byte*)(void*)self + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__OutgoingBytes_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -501,17 +498,17 @@ public class BinaryMessage : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__IncomingBytes_k__BackingField));
-			IntPtr obj = *(IntPtr*)(void*)ptr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__IncomingBytes_k__BackingField));
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 			// A zero pointer in the field maps to null. Otherwise it is resolved to a wrapper.
-			return (*(IntPtr*)(void*)ptr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<List<Il2CppStructArray<byte>>>(obj);
+			return (*(IntPtr*)(void*)fieldAddress == IntPtr.Zero) ? null : Il2CppObjectPool.Get<List<Il2CppStructArray<byte>>>(fieldValue);
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The list pointer is stored through the write barrier so the collector tracks the new
 			// reference.
-			IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__IncomingBytes_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.FieldWriteWbarrierStub(self, (IntPtr)((byte*)(void*)self + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__IncomingBytes_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 }

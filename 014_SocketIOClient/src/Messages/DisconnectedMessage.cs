@@ -58,14 +58,14 @@ public class DisconnectedMessage : Il2CppSystem.Object
 		[CallerCount(0)]
 		get
 		{
-			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Type_Public_Virtual_Final_New_get_MessageType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+			IntPtr exception = default(IntPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Type_Public_Virtual_Final_New_get_MessageType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			// The exception pointer is checked before the result is used. When the native side
 			// throws, the returned pointer isn't a valid value.
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The runtime invoke boxes value-type results, so the enum is read by unboxing and
 			// dereferencing.
-			return *(MessageType*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(MessageType*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -75,24 +75,24 @@ public class DisconnectedMessage : Il2CppSystem.Object
 		[CallerCount(2)]
 		get
 		{
-			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Namespace_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception = default(IntPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Namespace_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Returns a managed copy of the native string, so edits to the copy don't reach the
 			// message.
-			return IL2CPP.Il2CppStringToManaged(intPtr2);
+			return IL2CPP.Il2CppStringToManaged(result);
 		}
 		[CachedScanResults(RefRangeStart = 2, RefRangeEnd = 145, XrefRangeStart = 2, XrefRangeEnd = 145, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		[CallerCount(143)]
 		set
 		{
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			// Arguments go as an array of pointers, one slot per parameter. The managed string is
 			// turned into a native string before the call.
-			IntPtr* intPtr2 = stackalloc IntPtr[1];
-			*intPtr2 = IL2CPP.ManagedStringToIl2Cpp(value);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Namespace_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr* args = stackalloc IntPtr[1];
+			*args = IL2CPP.ManagedStringToIl2Cpp(value);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Namespace_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
 
@@ -102,20 +102,19 @@ public class DisconnectedMessage : Il2CppSystem.Object
 		[CallerCount(4)]
 		get
 		{
-			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OutgoingBytes_Public_Virtual_Final_New_get_List_1_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr value = intPtr2;
+			IntPtr exception = default(IntPtr);
+			IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OutgoingBytes_Public_Virtual_Final_New_get_List_1_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			Il2CppSystem.Collections.Generic.List<Il2CppStructArray<byte>> result;
 			// A zero pointer maps to null. Otherwise the pool supplies a managed wrapper for the
 			// native list.
-			if (intPtr2 == IntPtr.Zero)
+			if (returnValue == IntPtr.Zero)
 			{
 				result = null;
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Il2CppStructArray<byte>>>(value);
+				result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Il2CppStructArray<byte>>>(returnValue);
 			}
 			return result;
 		}
@@ -127,18 +126,17 @@ public class DisconnectedMessage : Il2CppSystem.Object
 		[CallerCount(1)]
 		get
 		{
-			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IncomingBytes_Public_Virtual_Final_New_get_List_1_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr value = intPtr2;
+			IntPtr exception = default(IntPtr);
+			IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IncomingBytes_Public_Virtual_Final_New_get_List_1_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			Il2CppSystem.Collections.Generic.List<Il2CppStructArray<byte>> result;
-			if (intPtr2 == IntPtr.Zero)
+			if (returnValue == IntPtr.Zero)
 			{
 				result = null;
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Il2CppStructArray<byte>>>(value);
+				result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Il2CppStructArray<byte>>>(returnValue);
 			}
 			return result;
 		}
@@ -146,11 +144,11 @@ public class DisconnectedMessage : Il2CppSystem.Object
 		[CallerCount(52)]
 		set
 		{
-			IntPtr intPtr = default(IntPtr);
-			IntPtr* intPtr2 = stackalloc IntPtr[1];
-			*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_IncomingBytes_Public_Virtual_Final_New_set_Void_List_1_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception = default(IntPtr);
+			IntPtr* args = stackalloc IntPtr[1];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(value);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_IncomingBytes_Public_Virtual_Final_New_set_Void_List_1_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
 
@@ -159,11 +157,11 @@ public class DisconnectedMessage : Il2CppSystem.Object
 		[CallerCount(0)]
 		get
 		{
-			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BinaryCount_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception = default(IntPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BinaryCount_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Same boxing as for Type: the int comes back boxed and is unboxed before reading.
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -175,11 +173,11 @@ public class DisconnectedMessage : Il2CppSystem.Object
 	[CallerCount(0)]
 	public virtual unsafe void Read(string msg)
 	{
-		IntPtr intPtr = default(IntPtr);
-		IntPtr* intPtr2 = stackalloc IntPtr[1];
-		*intPtr2 = IL2CPP.ManagedStringToIl2Cpp(msg);
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Read_Public_Virtual_Final_New_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exception = default(IntPtr);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = IL2CPP.ManagedStringToIl2Cpp(msg);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Read_Public_Virtual_Final_New_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -189,19 +187,19 @@ public class DisconnectedMessage : Il2CppSystem.Object
 	[CallerCount(0)]
 	public virtual unsafe string Write()
 	{
-		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Write_Public_Virtual_Final_New_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		return IL2CPP.Il2CppStringToManaged(intPtr2);
+		IntPtr exception = default(IntPtr);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Write_Public_Virtual_Final_New_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+		return IL2CPP.Il2CppStringToManaged(result);
 	}
 
 	[CallerCount(0)]
 	public unsafe DisconnectedMessage()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DisconnectedMessage>.NativeClassPtr))
 	{
-		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exception = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	static DisconnectedMessage()
@@ -250,16 +248,16 @@ public class DisconnectedMessage : Il2CppSystem.Object
 		{
 			// The field offset is asked of the runtime on each access. The slot holds a native
 			// string pointer, which is read and converted.
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Namespace_k__BackingField);
-			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)intPtr);
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Namespace_k__BackingField);
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)fieldAddress);
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Reference fields are written through the write barrier so the native garbage
 			// collector sees the new reference. A plain store could let it reclaim an object still
 			// in use.
-			IL2CPP.FieldWriteWbarrierStub(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Namespace_k__BackingField), IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.FieldWriteWbarrierStub(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Namespace_k__BackingField), IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 
@@ -267,25 +265,25 @@ public class DisconnectedMessage : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__OutgoingBytes_k__BackingField);
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__OutgoingBytes_k__BackingField);
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 			Il2CppSystem.Collections.Generic.List<Il2CppStructArray<byte>> result;
 			// A zero slot reads back as null, the same as in the property getters.
-			if (intPtr2 == IntPtr.Zero)
+			if (fieldValue == IntPtr.Zero)
 			{
 				result = null;
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Il2CppStructArray<byte>>>(intPtr2);
+				result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Il2CppStructArray<byte>>>(fieldValue);
 			}
 			return result;
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Null is accepted here and stored as a zero pointer, clearing the field.
-			IL2CPP.FieldWriteWbarrierStub(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__OutgoingBytes_k__BackingField), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.FieldWriteWbarrierStub(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__OutgoingBytes_k__BackingField), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -293,23 +291,23 @@ public class DisconnectedMessage : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__IncomingBytes_k__BackingField);
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__IncomingBytes_k__BackingField);
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 			Il2CppSystem.Collections.Generic.List<Il2CppStructArray<byte>> result;
-			if (intPtr2 == IntPtr.Zero)
+			if (fieldValue == IntPtr.Zero)
 			{
 				result = null;
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Il2CppStructArray<byte>>>(intPtr2);
+				result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Il2CppStructArray<byte>>>(fieldValue);
 			}
 			return result;
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.FieldWriteWbarrierStub(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__IncomingBytes_k__BackingField), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.FieldWriteWbarrierStub(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__IncomingBytes_k__BackingField), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -319,11 +317,11 @@ public class DisconnectedMessage : Il2CppSystem.Object
 		{
 			// Int and enum fields hold no references, so they are read and written in place with
 			// no write barrier.
-			return *(int*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__BinaryCount_k__BackingField));
+			return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__BinaryCount_k__BackingField));
 		}
 		set
 		{
-			*(int*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__BinaryCount_k__BackingField)) = value;
+			*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__BinaryCount_k__BackingField)) = value;
 		}
 	}
 
@@ -333,11 +331,11 @@ public class DisconnectedMessage : Il2CppSystem.Object
 		{
 			// The enum is read straight from the field's memory, so its managed size must match
 			// the native field, or neighbouring bytes are read.
-			return *(EngineIO*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__EIO_k__BackingField));
+			return *(EngineIO*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__EIO_k__BackingField));
 		}
 		set
 		{
-			*(EngineIO*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__EIO_k__BackingField)) = value;
+			*(EngineIO*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__EIO_k__BackingField)) = value;
 		}
 	}
 
@@ -345,11 +343,11 @@ public class DisconnectedMessage : Il2CppSystem.Object
 	{
 		get
 		{
-			return *(global::SocketIOClient.Transport.TransportProtocol*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Protocol_k__BackingField));
+			return *(global::SocketIOClient.Transport.TransportProtocol*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Protocol_k__BackingField));
 		}
 		set
 		{
-			*(global::SocketIOClient.Transport.TransportProtocol*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Protocol_k__BackingField)) = value;
+			*(global::SocketIOClient.Transport.TransportProtocol*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Protocol_k__BackingField)) = value;
 		}
 	}
 }

@@ -77,11 +77,11 @@ namespace SocketIOClient.Messages
 			get
 			{
 				IntPtr exception;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ErrorMessage.NativeMethodInfoPtr_get_OutgoingBytes_Public_Virtual_Final_New_get_List_1_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(ErrorMessage.NativeMethodInfoPtr_get_OutgoingBytes_Public_Virtual_Final_New_get_List_1_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// A zero result becomes null. Otherwise the native list is handed back as a
 				// managed wrapper from the object pool.
-				return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Il2CppStructArray<byte>>>(intPtr) : null;
+				return (result != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Il2CppStructArray<byte>>>(result) : null;
 			}
 		}
 
@@ -92,9 +92,9 @@ namespace SocketIOClient.Messages
 			get
 			{
 				IntPtr exception;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ErrorMessage.NativeMethodInfoPtr_get_IncomingBytes_Public_Virtual_Final_New_get_List_1_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(ErrorMessage.NativeMethodInfoPtr_get_IncomingBytes_Public_Virtual_Final_New_get_List_1_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
-				return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Il2CppStructArray<byte>>>(intPtr) : null;
+				return (result != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Il2CppStructArray<byte>>>(result) : null;
 			}
 			[CallerCount(35)]
 			[CachedScanResults(RefRangeStart = 72315, RefRangeEnd = 72350, XrefRangeStart = 72315, XrefRangeEnd = 72350, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -249,9 +249,9 @@ namespace SocketIOClient.Messages
 			get
 			{
 				byte* field = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ErrorMessage.NativeFieldInfoPtr__OutgoingBytes_k__BackingField);
-				IntPtr intPtr = *(IntPtr*)field;
+				IntPtr fieldValue = *(IntPtr*)field;
 				// A zero pointer in the field maps to null instead of a wrapper around nothing.
-				return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Il2CppStructArray<byte>>>(intPtr) : null;
+				return (fieldValue != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Il2CppStructArray<byte>>>(fieldValue) : null;
 			}
 			set
 			{
@@ -267,8 +267,8 @@ namespace SocketIOClient.Messages
 			get
 			{
 				byte* field = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ErrorMessage.NativeFieldInfoPtr__IncomingBytes_k__BackingField);
-				IntPtr intPtr = *(IntPtr*)field;
-				return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Il2CppStructArray<byte>>>(intPtr) : null;
+				IntPtr fieldValue = *(IntPtr*)field;
+				return (fieldValue != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Il2CppStructArray<byte>>>(fieldValue) : null;
 			}
 			set
 			{

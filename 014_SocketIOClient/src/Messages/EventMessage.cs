@@ -97,16 +97,16 @@ public class EventMessage : Il2CppSystem.Object
     {
       unsafe
       {
-        IntPtr num1;
+        IntPtr exception;
         // A native exception does not propagate into managed code. It comes back through the out
         // pointer instead, and the result arrives boxed because the property type is a value type.
-        IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(EventMessage.NativeMethodInfoPtr_get_Type_Public_Virtual_Final_New_get_MessageType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out num1);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(EventMessage.NativeMethodInfoPtr_get_Type_Public_Virtual_Final_New_get_MessageType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
         // Must run before the result is touched. When the native side threw, the returned pointer
         // is not a valid boxed value.
-        Il2CppException.RaiseExceptionIfNecessary(num1);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
         // Unboxing gives a pointer into the boxed object, and the enum value is copied out of it
         // here.
-        return *(MessageType*) (IntPtr) IL2CPP.il2cpp_object_unbox(num2);
+        return *(MessageType*) IL2CPP.il2cpp_object_unbox(result);
       }
     }
   }
@@ -119,12 +119,12 @@ public class EventMessage : Il2CppSystem.Object
     {
       unsafe
       {
-        IntPtr num1;
-        IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(EventMessage.NativeMethodInfoPtr_get_Namespace_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out num1);
-        Il2CppException.RaiseExceptionIfNecessary(num1);
+        IntPtr exception;
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(EventMessage.NativeMethodInfoPtr_get_Namespace_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
         // Builds a new managed string from the native one on every read, so repeated reads
         // allocate each time.
-        return IL2CPP.Il2CppStringToManaged(num2);
+        return IL2CPP.Il2CppStringToManaged(result);
       }
     }
     [CallerCount(143)]
@@ -133,17 +133,17 @@ public class EventMessage : Il2CppSystem.Object
     {
       unsafe
       {
-        IntPtr num;
+        IntPtr exception;
         // One-slot argument array on the stack. It only has to live until the invoke returns,
         // which happens before this setter exits.
-        void** voidPtr = stackalloc void*[1];
-        *voidPtr = (void*) IL2CPP.ManagedStringToIl2Cpp(value);
+        void** args = stackalloc void*[1];
+        *args = (void*) IL2CPP.ManagedStringToIl2Cpp(value);
         // The managed value is first converted into a fresh native string, and only that native
         // pointer is handed to the setter.
-        IL2CPP.il2cpp_runtime_invoke(EventMessage.NativeMethodInfoPtr_set_Namespace_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, out num);
+        IL2CPP.il2cpp_runtime_invoke(EventMessage.NativeMethodInfoPtr_set_Namespace_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
         // Turns a native exception from the setter into a managed one. Without this check, a
         // failed write would go unnoticed.
-        Il2CppException.RaiseExceptionIfNecessary(num);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
       }
     }
   }
@@ -159,10 +159,10 @@ public class EventMessage : Il2CppSystem.Object
     {
       unsafe
       {
-        IntPtr num1;
-        IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(EventMessage.NativeMethodInfoPtr_get_Event_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out num1);
-        Il2CppException.RaiseExceptionIfNecessary(num1);
-        return IL2CPP.Il2CppStringToManaged(num2);
+        IntPtr exception;
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(EventMessage.NativeMethodInfoPtr_get_Event_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+        return IL2CPP.Il2CppStringToManaged(result);
       }
     }
     [CallerCount(74)]
@@ -171,11 +171,11 @@ public class EventMessage : Il2CppSystem.Object
     {
       unsafe
       {
-        IntPtr num;
-        void** voidPtr = stackalloc void*[1];
-        *voidPtr = (void*) IL2CPP.ManagedStringToIl2Cpp(value);
-        IL2CPP.il2cpp_runtime_invoke(EventMessage.NativeMethodInfoPtr_set_Event_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, out num);
-        Il2CppException.RaiseExceptionIfNecessary(num);
+        IntPtr exception;
+        void** args = stackalloc void*[1];
+        *args = (void*) IL2CPP.ManagedStringToIl2Cpp(value);
+        IL2CPP.il2cpp_runtime_invoke(EventMessage.NativeMethodInfoPtr_set_Event_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
       }
     }
   }
@@ -190,10 +190,10 @@ public class EventMessage : Il2CppSystem.Object
     {
       unsafe
       {
-        IntPtr num1;
-        IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(EventMessage.NativeMethodInfoPtr_get_Id_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out num1);
-        Il2CppException.RaiseExceptionIfNecessary(num1);
-        return *(int*) (IntPtr) IL2CPP.il2cpp_object_unbox(num2);
+        IntPtr exception;
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(EventMessage.NativeMethodInfoPtr_get_Id_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+        return *(int*) IL2CPP.il2cpp_object_unbox(result);
       }
     }
   }
@@ -210,14 +210,13 @@ public class EventMessage : Il2CppSystem.Object
     {
       unsafe
       {
-        IntPtr num1;
-        IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(EventMessage.NativeMethodInfoPtr_get_JsonElements_Public_Virtual_Final_New_get_List_1_JsonElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out num1);
-        Il2CppException.RaiseExceptionIfNecessary(num1);
-        IntPtr num3 = num2;
+        IntPtr exception;
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(EventMessage.NativeMethodInfoPtr_get_JsonElements_Public_Virtual_Final_New_get_List_1_JsonElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
         // A zero pointer means the native property is null and maps to null. Otherwise the pool
         // yields a wrapper around that same native list, so edits made through it reach the list
         // the message holds.
-        return num2 == IntPtr.Zero ? (Il2CppSystem.Collections.Generic.List<JsonElement>) null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<JsonElement>>(num3);
+        return result == IntPtr.Zero ? (Il2CppSystem.Collections.Generic.List<JsonElement>) null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<JsonElement>>(result);
       }
     }
     // Passes the native pointer behind the given list wrapper, not a copy of its items.
@@ -227,11 +226,11 @@ public class EventMessage : Il2CppSystem.Object
     {
       unsafe
       {
-        IntPtr num;
-        void** voidPtr = stackalloc void*[1];
-        *voidPtr = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value);
-        IL2CPP.il2cpp_runtime_invoke(EventMessage.NativeMethodInfoPtr_set_JsonElements_Public_set_Void_List_1_JsonElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, out num);
-        Il2CppException.RaiseExceptionIfNecessary(num);
+        IntPtr exception;
+        void** args = stackalloc void*[1];
+        *args = (void*) IL2CPP.Il2CppObjectBaseToPtr(value);
+        IL2CPP.il2cpp_runtime_invoke(EventMessage.NativeMethodInfoPtr_set_JsonElements_Public_set_Void_List_1_JsonElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
       }
     }
   }
@@ -247,10 +246,10 @@ public class EventMessage : Il2CppSystem.Object
     {
       unsafe
       {
-        IntPtr num1;
-        IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(EventMessage.NativeMethodInfoPtr_get_Json_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out num1);
-        Il2CppException.RaiseExceptionIfNecessary(num1);
-        return IL2CPP.Il2CppStringToManaged(num2);
+        IntPtr exception;
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(EventMessage.NativeMethodInfoPtr_get_Json_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+        return IL2CPP.Il2CppStringToManaged(result);
       }
     }
     [CallerCount(31)]
@@ -259,11 +258,11 @@ public class EventMessage : Il2CppSystem.Object
     {
       unsafe
       {
-        IntPtr num;
-        void** voidPtr = stackalloc void*[1];
-        *voidPtr = (void*) IL2CPP.ManagedStringToIl2Cpp(value);
-        IL2CPP.il2cpp_runtime_invoke(EventMessage.NativeMethodInfoPtr_set_Json_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, out num);
-        Il2CppException.RaiseExceptionIfNecessary(num);
+        IntPtr exception;
+        void** args = stackalloc void*[1];
+        *args = (void*) IL2CPP.ManagedStringToIl2Cpp(value);
+        IL2CPP.il2cpp_runtime_invoke(EventMessage.NativeMethodInfoPtr_set_Json_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
       }
     }
   }
@@ -280,11 +279,10 @@ public class EventMessage : Il2CppSystem.Object
     {
       unsafe
       {
-        IntPtr num1;
-        IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(EventMessage.NativeMethodInfoPtr_get_OutgoingBytes_Public_Virtual_Final_New_get_List_1_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out num1);
-        Il2CppException.RaiseExceptionIfNecessary(num1);
-        IntPtr num3 = num2;
-        return num2 == IntPtr.Zero ? (Il2CppSystem.Collections.Generic.List<Il2CppStructArray<byte>>) null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Il2CppStructArray<byte>>>(num3);
+        IntPtr exception;
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(EventMessage.NativeMethodInfoPtr_get_OutgoingBytes_Public_Virtual_Final_New_get_List_1_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+        return result == IntPtr.Zero ? (Il2CppSystem.Collections.Generic.List<Il2CppStructArray<byte>>) null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Il2CppStructArray<byte>>>(result);
       }
     }
   }
@@ -300,11 +298,10 @@ public class EventMessage : Il2CppSystem.Object
     {
       unsafe
       {
-        IntPtr num1;
-        IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(EventMessage.NativeMethodInfoPtr_get_IncomingBytes_Public_Virtual_Final_New_get_List_1_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out num1);
-        Il2CppException.RaiseExceptionIfNecessary(num1);
-        IntPtr num3 = num2;
-        return num2 == IntPtr.Zero ? (Il2CppSystem.Collections.Generic.List<Il2CppStructArray<byte>>) null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Il2CppStructArray<byte>>>(num3);
+        IntPtr exception;
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(EventMessage.NativeMethodInfoPtr_get_IncomingBytes_Public_Virtual_Final_New_get_List_1_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+        return result == IntPtr.Zero ? (Il2CppSystem.Collections.Generic.List<Il2CppStructArray<byte>>) null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Il2CppStructArray<byte>>>(result);
       }
     }
     [CallerCount(32)]
@@ -313,11 +310,11 @@ public class EventMessage : Il2CppSystem.Object
     {
       unsafe
       {
-        IntPtr num;
-        void** voidPtr = stackalloc void*[1];
-        *voidPtr = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value);
-        IL2CPP.il2cpp_runtime_invoke(EventMessage.NativeMethodInfoPtr_set_IncomingBytes_Public_Virtual_Final_New_set_Void_List_1_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, out num);
-        Il2CppException.RaiseExceptionIfNecessary(num);
+        IntPtr exception;
+        void** args = stackalloc void*[1];
+        *args = (void*) IL2CPP.Il2CppObjectBaseToPtr(value);
+        IL2CPP.il2cpp_runtime_invoke(EventMessage.NativeMethodInfoPtr_set_IncomingBytes_Public_Virtual_Final_New_set_Void_List_1_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
       }
     }
   }
@@ -334,10 +331,10 @@ public class EventMessage : Il2CppSystem.Object
     {
       unsafe
       {
-        IntPtr num1;
-        IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(EventMessage.NativeMethodInfoPtr_get_BinaryCount_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out num1);
-        Il2CppException.RaiseExceptionIfNecessary(num1);
-        return *(int*) (IntPtr) IL2CPP.il2cpp_object_unbox(num2);
+        IntPtr exception;
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(EventMessage.NativeMethodInfoPtr_get_BinaryCount_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+        return *(int*) IL2CPP.il2cpp_object_unbox(result);
       }
     }
   }
@@ -352,11 +349,11 @@ public class EventMessage : Il2CppSystem.Object
   {
     unsafe
     {
-      IntPtr num;
-      void** voidPtr = stackalloc void*[1];
-      *voidPtr = (void*) IL2CPP.ManagedStringToIl2Cpp(msg);
-      IL2CPP.il2cpp_runtime_invoke(EventMessage.NativeMethodInfoPtr_Read_Public_Virtual_Final_New_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, out num);
-      Il2CppException.RaiseExceptionIfNecessary(num);
+      IntPtr exception;
+      void** args = stackalloc void*[1];
+      *args = (void*) IL2CPP.ManagedStringToIl2Cpp(msg);
+      IL2CPP.il2cpp_runtime_invoke(EventMessage.NativeMethodInfoPtr_Read_Public_Virtual_Final_New_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+      Il2CppException.RaiseExceptionIfNecessary(exception);
     }
   }
 
@@ -369,10 +366,10 @@ public class EventMessage : Il2CppSystem.Object
   {
     unsafe
     {
-      IntPtr num1;
-      IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(EventMessage.NativeMethodInfoPtr_Write_Public_Virtual_Final_New_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out num1);
-      Il2CppException.RaiseExceptionIfNecessary(num1);
-      return IL2CPP.Il2CppStringToManaged(num2);
+      IntPtr exception;
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(EventMessage.NativeMethodInfoPtr_Write_Public_Virtual_Final_New_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
+      Il2CppException.RaiseExceptionIfNecessary(exception);
+      return IL2CPP.Il2CppStringToManaged(result);
     }
   }
 
@@ -386,10 +383,10 @@ public class EventMessage : Il2CppSystem.Object
   {
     unsafe
     {
-      IntPtr num;
+      IntPtr exception;
       // Without this call the native initialisation never runs, and the fields stay zeroed.
-      IL2CPP.il2cpp_runtime_invoke(EventMessage.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out num);
-      Il2CppException.RaiseExceptionIfNecessary(num);
+      IL2CPP.il2cpp_runtime_invoke(EventMessage.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
+      Il2CppException.RaiseExceptionIfNecessary(exception);
     }
   }
 
@@ -459,15 +456,15 @@ public class EventMessage : Il2CppSystem.Object
     {
       // The field offset is looked up on every access and added to the object's address. The slot
       // holds a native string pointer.
-      return IL2CPP.Il2CppStringToManaged(*(IntPtr*) ((IntPtr) ((byte*) (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(EventMessage.NativeFieldInfoPtr__Namespace_k__BackingField))));
+      return IL2CPP.Il2CppStringToManaged(*(IntPtr*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(EventMessage.NativeFieldInfoPtr__Namespace_k__BackingField))));
     }
     set
     {
-      IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       // Reference stores go through the write-barrier stub so the native garbage collector sees
       // the new reference. A plain pointer write could leave the string unnoticed by the collector
       // while still in use.
-      IL2CPP.FieldWriteWbarrierStub(num, (IntPtr) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(EventMessage.NativeFieldInfoPtr__Namespace_k__BackingField)), IL2CPP.ManagedStringToIl2Cpp(value));
+      IL2CPP.FieldWriteWbarrierStub(self, (IntPtr) ((byte*) self + (int) IL2CPP.il2cpp_field_get_offset(EventMessage.NativeFieldInfoPtr__Namespace_k__BackingField)), IL2CPP.ManagedStringToIl2Cpp(value));
     }
   }
 
@@ -475,12 +472,12 @@ public class EventMessage : Il2CppSystem.Object
   {
     get
     {
-      return IL2CPP.Il2CppStringToManaged(*(IntPtr*) ((IntPtr) ((byte*) (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(EventMessage.NativeFieldInfoPtr__Event_k__BackingField))));
+      return IL2CPP.Il2CppStringToManaged(*(IntPtr*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(EventMessage.NativeFieldInfoPtr__Event_k__BackingField))));
     }
     set
     {
-      IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-      IL2CPP.FieldWriteWbarrierStub(num, (IntPtr) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(EventMessage.NativeFieldInfoPtr__Event_k__BackingField)), IL2CPP.ManagedStringToIl2Cpp(value));
+      IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+      IL2CPP.FieldWriteWbarrierStub(self, (IntPtr) ((byte*) self + (int) IL2CPP.il2cpp_field_get_offset(EventMessage.NativeFieldInfoPtr__Event_k__BackingField)), IL2CPP.ManagedStringToIl2Cpp(value));
     }
   }
 
@@ -492,11 +489,11 @@ public class EventMessage : Il2CppSystem.Object
   {
     get
     {
-      return *(int*) ((IntPtr) ((byte*) (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(EventMessage.NativeFieldInfoPtr__Id_k__BackingField)));
+      return *(int*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(EventMessage.NativeFieldInfoPtr__Id_k__BackingField)));
     }
     set
     {
-      *(int*) ((IntPtr) ((byte*) (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(EventMessage.NativeFieldInfoPtr__Id_k__BackingField))) = value;
+      *(int*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(EventMessage.NativeFieldInfoPtr__Id_k__BackingField))) = value;
     }
   }
 
@@ -508,13 +505,13 @@ public class EventMessage : Il2CppSystem.Object
   {
     get
     {
-      IntPtr num = *(IntPtr*) ((IntPtr) ((byte*) (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(EventMessage.NativeFieldInfoPtr__JsonElements_k__BackingField)));
-      return num == IntPtr.Zero ? (Il2CppSystem.Collections.Generic.List<JsonElement>) null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<JsonElement>>(num);
+      IntPtr fieldValue = *(IntPtr*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(EventMessage.NativeFieldInfoPtr__JsonElements_k__BackingField)));
+      return fieldValue == IntPtr.Zero ? (Il2CppSystem.Collections.Generic.List<JsonElement>) null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<JsonElement>>(fieldValue);
     }
     set
     {
-      IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-      IL2CPP.FieldWriteWbarrierStub(num, (IntPtr) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(EventMessage.NativeFieldInfoPtr__JsonElements_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+      IL2CPP.FieldWriteWbarrierStub(self, (IntPtr) ((byte*) self + (int) IL2CPP.il2cpp_field_get_offset(EventMessage.NativeFieldInfoPtr__JsonElements_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 
@@ -522,12 +519,12 @@ public class EventMessage : Il2CppSystem.Object
   {
     get
     {
-      return IL2CPP.Il2CppStringToManaged(*(IntPtr*) ((IntPtr) ((byte*) (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(EventMessage.NativeFieldInfoPtr__Json_k__BackingField))));
+      return IL2CPP.Il2CppStringToManaged(*(IntPtr*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(EventMessage.NativeFieldInfoPtr__Json_k__BackingField))));
     }
     set
     {
-      IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-      IL2CPP.FieldWriteWbarrierStub(num, (IntPtr) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(EventMessage.NativeFieldInfoPtr__Json_k__BackingField)), IL2CPP.ManagedStringToIl2Cpp(value));
+      IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+      IL2CPP.FieldWriteWbarrierStub(self, (IntPtr) ((byte*) self + (int) IL2CPP.il2cpp_field_get_offset(EventMessage.NativeFieldInfoPtr__Json_k__BackingField)), IL2CPP.ManagedStringToIl2Cpp(value));
     }
   }
 
@@ -538,13 +535,13 @@ public class EventMessage : Il2CppSystem.Object
   {
     get
     {
-      IntPtr num = *(IntPtr*) ((IntPtr) ((byte*) (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(EventMessage.NativeFieldInfoPtr__OutgoingBytes_k__BackingField)));
-      return num == IntPtr.Zero ? (Il2CppSystem.Collections.Generic.List<Il2CppStructArray<byte>>) null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Il2CppStructArray<byte>>>(num);
+      IntPtr fieldValue = *(IntPtr*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(EventMessage.NativeFieldInfoPtr__OutgoingBytes_k__BackingField)));
+      return fieldValue == IntPtr.Zero ? (Il2CppSystem.Collections.Generic.List<Il2CppStructArray<byte>>) null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Il2CppStructArray<byte>>>(fieldValue);
     }
     set
     {
-      IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-      IL2CPP.FieldWriteWbarrierStub(num, (IntPtr) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(EventMessage.NativeFieldInfoPtr__OutgoingBytes_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+      IL2CPP.FieldWriteWbarrierStub(self, (IntPtr) ((byte*) self + (int) IL2CPP.il2cpp_field_get_offset(EventMessage.NativeFieldInfoPtr__OutgoingBytes_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 
@@ -552,13 +549,13 @@ public class EventMessage : Il2CppSystem.Object
   {
     get
     {
-      IntPtr num = *(IntPtr*) ((IntPtr) ((byte*) (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(EventMessage.NativeFieldInfoPtr__IncomingBytes_k__BackingField)));
-      return num == IntPtr.Zero ? (Il2CppSystem.Collections.Generic.List<Il2CppStructArray<byte>>) null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Il2CppStructArray<byte>>>(num);
+      IntPtr fieldValue = *(IntPtr*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(EventMessage.NativeFieldInfoPtr__IncomingBytes_k__BackingField)));
+      return fieldValue == IntPtr.Zero ? (Il2CppSystem.Collections.Generic.List<Il2CppStructArray<byte>>) null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Il2CppStructArray<byte>>>(fieldValue);
     }
     set
     {
-      IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-      IL2CPP.FieldWriteWbarrierStub(num, (IntPtr) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(EventMessage.NativeFieldInfoPtr__IncomingBytes_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+      IL2CPP.FieldWriteWbarrierStub(self, (IntPtr) ((byte*) self + (int) IL2CPP.il2cpp_field_get_offset(EventMessage.NativeFieldInfoPtr__IncomingBytes_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 
@@ -566,11 +563,11 @@ public class EventMessage : Il2CppSystem.Object
   {
     get
     {
-      return *(int*) ((IntPtr) ((byte*) (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(EventMessage.NativeFieldInfoPtr__BinaryCount_k__BackingField)));
+      return *(int*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(EventMessage.NativeFieldInfoPtr__BinaryCount_k__BackingField)));
     }
     set
     {
-      *(int*) ((IntPtr) ((byte*) (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(EventMessage.NativeFieldInfoPtr__BinaryCount_k__BackingField))) = value;
+      *(int*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(EventMessage.NativeFieldInfoPtr__BinaryCount_k__BackingField))) = value;
     }
   }
 
@@ -582,11 +579,11 @@ public class EventMessage : Il2CppSystem.Object
   {
     get
     {
-      return *(EngineIO*) ((IntPtr) ((byte*) (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(EventMessage.NativeFieldInfoPtr__EIO_k__BackingField)));
+      return *(EngineIO*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(EventMessage.NativeFieldInfoPtr__EIO_k__BackingField)));
     }
     set
     {
-      *(EngineIO*) ((IntPtr) ((byte*) (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(EventMessage.NativeFieldInfoPtr__EIO_k__BackingField))) = value;
+      *(EngineIO*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(EventMessage.NativeFieldInfoPtr__EIO_k__BackingField))) = value;
     }
   }
 
@@ -598,11 +595,11 @@ public class EventMessage : Il2CppSystem.Object
   {
     get
     {
-      return *(TransportProtocol*) ((IntPtr) ((byte*) (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(EventMessage.NativeFieldInfoPtr__Protocol_k__BackingField)));
+      return *(TransportProtocol*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(EventMessage.NativeFieldInfoPtr__Protocol_k__BackingField)));
     }
     set
     {
-      *(TransportProtocol*) ((IntPtr) ((byte*) (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(EventMessage.NativeFieldInfoPtr__Protocol_k__BackingField))) = value;
+      *(TransportProtocol*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(EventMessage.NativeFieldInfoPtr__Protocol_k__BackingField))) = value;
     }
   }
 }

@@ -44,11 +44,11 @@ public class OpenedMessage : Il2CppSystem.Object
 			// The discarded call fails early if this wrapper holds no native pointer, before any
 			// argument is marshalled.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Sid_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Sid_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 			// Any exception thrown natively is rethrown here as a managed exception. The return
 			// pointer is only used after this check passes.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return IL2CPP.Il2CppStringToManaged(intPtr);
+			return IL2CPP.Il2CppStringToManaged(result);
 		}
 		[CallerCount(143)]
 		[CachedScanResults(RefRangeStart = 2, RefRangeEnd = 145, XrefRangeStart = 2, XrefRangeEnd = 145)]
@@ -57,9 +57,9 @@ public class OpenedMessage : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// One argument slot, because il2cpp_runtime_invoke takes an array of pointers, one per
 			// parameter.
-			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.ManagedStringToIl2Cpp(value);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Sid_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+			IntPtr* args = stackalloc IntPtr[1];
+			*args = IL2CPP.ManagedStringToIl2Cpp(value);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Sid_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -71,15 +71,14 @@ public class OpenedMessage : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Upgrades_Public_get_List_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+			IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Upgrades_Public_get_List_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr intPtr = value;
 			List<string> result;
 			// A zero pointer maps to null. Otherwise the pool returns a wrapper around the same
 			// native list, so changes made through it are visible to the native message.
-			if (!(value == IntPtr.Zero))
+			if (!(returnValue == IntPtr.Zero))
 			{
-				result = Il2CppObjectPool.Get<List<string>>(intPtr);
+				result = Il2CppObjectPool.Get<List<string>>(returnValue);
 				return result;
 			}
 			result = null;
@@ -90,9 +89,9 @@ public class OpenedMessage : Il2CppSystem.Object
 		set
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Upgrades_Private_set_Void_List_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+			IntPtr* args = stackalloc IntPtr[1];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(value);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Upgrades_Private_set_Void_List_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -103,11 +102,11 @@ public class OpenedMessage : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PingInterval_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PingInterval_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Value-type results arrive boxed. Unboxing yields a pointer to the Int32 payload,
 			// which is then read.
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -117,9 +116,9 @@ public class OpenedMessage : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PingTimeout_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PingTimeout_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -133,13 +132,12 @@ public class OpenedMessage : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OutgoingBytes_Public_Virtual_Final_New_get_List_1_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+			IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OutgoingBytes_Public_Virtual_Final_New_get_List_1_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr intPtr = value;
 			List<Il2CppStructArray<byte>> result;
-			if (!(value == IntPtr.Zero))
+			if (!(returnValue == IntPtr.Zero))
 			{
-				result = Il2CppObjectPool.Get<List<Il2CppStructArray<byte>>>(intPtr);
+				result = Il2CppObjectPool.Get<List<Il2CppStructArray<byte>>>(returnValue);
 				return result;
 			}
 			result = null;
@@ -154,13 +152,12 @@ public class OpenedMessage : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IncomingBytes_Public_Virtual_Final_New_get_List_1_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+			IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IncomingBytes_Public_Virtual_Final_New_get_List_1_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr intPtr = value;
 			List<Il2CppStructArray<byte>> result;
-			if (!(value == IntPtr.Zero))
+			if (!(returnValue == IntPtr.Zero))
 			{
-				result = Il2CppObjectPool.Get<List<Il2CppStructArray<byte>>>(intPtr);
+				result = Il2CppObjectPool.Get<List<Il2CppStructArray<byte>>>(returnValue);
 				return result;
 			}
 			result = null;
@@ -173,9 +170,9 @@ public class OpenedMessage : Il2CppSystem.Object
 		set
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_IncomingBytes_Public_Virtual_Final_New_set_Void_List_1_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+			IntPtr* args = stackalloc IntPtr[1];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(value);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_IncomingBytes_Public_Virtual_Final_New_set_Void_List_1_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -186,9 +183,9 @@ public class OpenedMessage : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BinaryCount_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BinaryCount_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -200,16 +197,16 @@ public class OpenedMessage : Il2CppSystem.Object
 		// Argument slots must follow the native parameter order: element, msg, name. The
 		// value-type JsonElement is passed as the address of its unboxed payload, and the two
 		// strings as native string pointers.
-		IntPtr* ptr = stackalloc IntPtr[3]
+		IntPtr* args = stackalloc IntPtr[3]
 		{
 			IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(element)),
 			IL2CPP.ManagedStringToIl2Cpp(msg),
 			IL2CPP.ManagedStringToIl2Cpp(name)
 		};
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInt32FromJsonElement_Private_Int32_JsonElement_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInt32FromJsonElement_Private_Int32_JsonElement_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The Int32 result comes back boxed, so it is unboxed and its payload read directly.
-		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	/// <summary>
@@ -221,9 +218,9 @@ public class OpenedMessage : Il2CppSystem.Object
 	public virtual unsafe void Read(string msg)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.ManagedStringToIl2Cpp(msg);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Read_Public_Virtual_Final_New_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = IL2CPP.ManagedStringToIl2Cpp(msg);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Read_Public_Virtual_Final_New_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -232,9 +229,9 @@ public class OpenedMessage : Il2CppSystem.Object
 	public virtual unsafe string Write()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Write_Public_Virtual_Final_New_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Write_Public_Virtual_Final_New_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return IL2CPP.Il2CppStringToManaged(intPtr);
+		return IL2CPP.Il2CppStringToManaged(result);
 	}
 
 	/// <summary>
@@ -367,15 +364,15 @@ public class OpenedMessage : Il2CppSystem.Object
 			// The backing-field accessors skip the native property methods. They read and write
 			// raw memory at the runtime-reported field offset, so no native exception check
 			// applies and no accessor logic runs.
-			IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Sid_k__BackingField));
-			return IL2CPP.Il2CppStringToManaged(intPtr);
+			IntPtr fieldValue = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Sid_k__BackingField));
+			return IL2CPP.Il2CppStringToManaged(fieldValue);
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Reference-typed field stores go through the write barrier so the native garbage
 			// collector sees the new reference. A plain pointer store would bypass it.
-			IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)(void*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Sid_k__BackingField)), IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.FieldWriteWbarrierStub(self, (IntPtr)(void*)((byte*)(void*)self + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Sid_k__BackingField)), IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 
@@ -383,13 +380,13 @@ public class OpenedMessage : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr value = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Upgrades_k__BackingField));
-			return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<List<string>>(value);
+			IntPtr fieldValue = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Upgrades_k__BackingField));
+			return fieldValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<List<string>>(fieldValue);
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)(void*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Upgrades_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.FieldWriteWbarrierStub(self, (IntPtr)(void*)((byte*)(void*)self + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Upgrades_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -397,8 +394,8 @@ public class OpenedMessage : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr pointer = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PingInterval_k__BackingField));
-			return *(int*)(void*)pointer;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PingInterval_k__BackingField));
+			return *(int*)(void*)fieldAddress;
 		}
 		set
 		{
@@ -410,8 +407,8 @@ public class OpenedMessage : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr pointer = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PingTimeout_k__BackingField));
-			return *(int*)(void*)pointer;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PingTimeout_k__BackingField));
+			return *(int*)(void*)fieldAddress;
 		}
 		set
 		{
@@ -423,13 +420,13 @@ public class OpenedMessage : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr value = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__OutgoingBytes_k__BackingField));
-			return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<List<Il2CppStructArray<byte>>>(value);
+			IntPtr fieldValue = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__OutgoingBytes_k__BackingField));
+			return fieldValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<List<Il2CppStructArray<byte>>>(fieldValue);
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__OutgoingBytes_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.FieldWriteWbarrierStub(self, (IntPtr)((byte*)(void*)self + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__OutgoingBytes_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -437,13 +434,13 @@ public class OpenedMessage : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr value = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__IncomingBytes_k__BackingField));
-			return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<List<Il2CppStructArray<byte>>>(value);
+			IntPtr fieldValue = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__IncomingBytes_k__BackingField));
+			return fieldValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<List<Il2CppStructArray<byte>>>(fieldValue);
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__IncomingBytes_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.FieldWriteWbarrierStub(self, (IntPtr)((byte*)(void*)self + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__IncomingBytes_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -451,8 +448,8 @@ public class OpenedMessage : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr pointer = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__BinaryCount_k__BackingField));
-			return *(int*)(void*)pointer;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__BinaryCount_k__BackingField));
+			return *(int*)(void*)fieldAddress;
 		}
 		set
 		{
@@ -464,10 +461,10 @@ public class OpenedMessage : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr pointer = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__EIO_k__BackingField));
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__EIO_k__BackingField));
 			// The value is read straight from memory at the field's offset, so the managed
 			// EngineIO must have the same size and layout as the native field.
-			return *(EngineIO*)(void*)pointer;
+			return *(EngineIO*)(void*)fieldAddress;
 		}
 		set
 		{
@@ -479,8 +476,8 @@ public class OpenedMessage : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr pointer = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Protocol_k__BackingField));
-			return *(TransportProtocol*)(void*)pointer;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Protocol_k__BackingField));
+			return *(TransportProtocol*)(void*)fieldAddress;
 		}
 		set
 		{
@@ -494,10 +491,10 @@ public class OpenedMessage : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Type_Public_Virtual_Final_New_get_MessageType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Type_Public_Virtual_Final_New_get_MessageType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The MessageType result is unboxed from its payload, as with the Int32 getters.
-			return *(MessageType*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(MessageType*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 }

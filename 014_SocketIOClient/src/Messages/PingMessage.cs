@@ -52,29 +52,28 @@ public class PingMessage : Il2CppSystem.Object
 		{
 			// The field's byte offset is asked of the runtime on each access, so the layout always
 			// follows the loaded assembly.
-			nint ptr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__OutgoingBytes_k__BackingField));
-			nint val = *(nint*)ptr;
+			nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__OutgoingBytes_k__BackingField));
+			nint fieldValue = *(nint*)fieldAddress;
 			Il2CppSystem.Collections.Generic.List<Il2CppStructArray<byte>> result;
 			// A zero pointer means the field holds no list and maps to null; otherwise the pool
 			// returns a managed wrapper for that same native list.
-			if (val == 0)
+			if (fieldValue == 0)
 			{
-				Il2CppSystem.Collections.Generic.List<Il2CppStructArray<byte>> val2 = null;
-				result = val2;
+				result = null;
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Il2CppStructArray<byte>>>(val);
+				result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Il2CppStructArray<byte>>>(fieldValue);
 			}
 			return result;
 		}
 		set
 		{
-			nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The store goes through the write barrier so the native garbage collector sees the
 			// new reference; a plain pointer write could let the list be collected while still
 			// referenced. A null value is stored as a zero pointer.
-			IL2CPP.FieldWriteWbarrierStub(value2, (nint)((byte*)(void*)value2 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__OutgoingBytes_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.FieldWriteWbarrierStub(self, (nint)((byte*)(void*)self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__OutgoingBytes_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -82,24 +81,23 @@ public class PingMessage : Il2CppSystem.Object
 	{
 		get
 		{
-			nint ptr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__IncomingBytes_k__BackingField));
-			nint val = *(nint*)ptr;
+			nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__IncomingBytes_k__BackingField));
+			nint fieldValue = *(nint*)fieldAddress;
 			Il2CppSystem.Collections.Generic.List<Il2CppStructArray<byte>> result;
-			if (val == 0)
+			if (fieldValue == 0)
 			{
-				Il2CppSystem.Collections.Generic.List<Il2CppStructArray<byte>> val2 = null;
-				result = val2;
+				result = null;
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Il2CppStructArray<byte>>>(val);
+				result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Il2CppStructArray<byte>>>(fieldValue);
 			}
 			return result;
 		}
 		set
 		{
-			nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.FieldWriteWbarrierStub(value2, (nint)((byte*)(void*)value2 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__IncomingBytes_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.FieldWriteWbarrierStub(self, (nint)((byte*)(void*)self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__IncomingBytes_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -149,13 +147,13 @@ public class PingMessage : Il2CppSystem.Object
 			// Throws if this wrapper holds no native object, before any native call is made.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Type_Public_Virtual_Final_New_get_MessageType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Type_Public_Virtual_Final_New_get_MessageType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			// A native exception comes back through exc instead of unwinding; this rethrows it as
 			// a managed exception and must run before the result is used.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The runtime returns value-type results boxed, so the MessageType is unboxed before
 			// it is read.
-			return *(MessageType*)(void*)IL2CPP.il2cpp_object_unbox(val);
+			return *(MessageType*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -167,20 +165,18 @@ public class PingMessage : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OutgoingBytes_Public_Virtual_Final_New_get_List_1_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OutgoingBytes_Public_Virtual_Final_New_get_List_1_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr val2 = val;
 			Il2CppSystem.Collections.Generic.List<Il2CppStructArray<byte>> result;
 			// A zero result means the native getter returned null; any other pointer is wrapped,
 			// not copied, so changes to the list are seen natively.
-			if (val == 0)
+			if (returnValue == 0)
 			{
-				Il2CppSystem.Collections.Generic.List<Il2CppStructArray<byte>> val3 = null;
-				result = val3;
+				result = null;
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Il2CppStructArray<byte>>>(val2);
+				result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Il2CppStructArray<byte>>>(returnValue);
 			}
 			return result;
 		}
@@ -194,18 +190,16 @@ public class PingMessage : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IncomingBytes_Public_Virtual_Final_New_get_List_1_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IncomingBytes_Public_Virtual_Final_New_get_List_1_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr val2 = val;
 			Il2CppSystem.Collections.Generic.List<Il2CppStructArray<byte>> result;
-			if (val == 0)
+			if (returnValue == 0)
 			{
-				Il2CppSystem.Collections.Generic.List<Il2CppStructArray<byte>> val3 = null;
-				result = val3;
+				result = null;
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Il2CppStructArray<byte>>>(val2);
+				result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Il2CppStructArray<byte>>>(returnValue);
 			}
 			return result;
 		}
@@ -217,9 +211,9 @@ public class PingMessage : Il2CppSystem.Object
 			IntPtr exc;
 			// Native invoke takes its arguments as an array of pointers; the single slot holds the
 			// list pointer, which is zero when value is null.
-			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_IncomingBytes_Public_Virtual_Final_New_set_Void_List_1_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+			IntPtr* args = stackalloc IntPtr[1];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(value);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_IncomingBytes_Public_Virtual_Final_New_set_Void_List_1_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -231,10 +225,10 @@ public class PingMessage : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BinaryCount_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BinaryCount_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The int result also arrives boxed and is read from the unboxed storage.
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(val);
+			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -243,9 +237,9 @@ public class PingMessage : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc;
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.ManagedStringToIl2Cpp(msg);
-		_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Read_Public_Virtual_Final_New_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = IL2CPP.ManagedStringToIl2Cpp(msg);
+		_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Read_Public_Virtual_Final_New_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -255,10 +249,10 @@ public class PingMessage : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc;
-		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Write_Public_Virtual_Final_New_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Write_Public_Virtual_Final_New_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native string result is converted back into a managed string for the caller.
-		return IL2CPP.Il2CppStringToManaged(val);
+		return IL2CPP.Il2CppStringToManaged(result);
 	}
 
 	/// <summary>
