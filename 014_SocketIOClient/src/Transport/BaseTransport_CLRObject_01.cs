@@ -27,17 +27,17 @@ namespace SocketIOClient.Transport
 		[CachedScanResults(RefRangeStart = 1638382, RefRangeEnd = 1638384, XrefRangeStart = 1638376, XrefRangeEnd = 1638382, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe BaseTransport(TransportOptions options) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BaseTransport>.NativeClassPtr))
 		{
-			IntPtr intPtr;
+			IntPtr exception;
 			// One slot per native parameter; the runtime reads exactly as many entries as the
 			// method declares.
-			void** ptr = stackalloc void*[1];
-			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(options);
+			void** args = stackalloc void*[1];
+			*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(options);
 			// Called through the fixed method pointer, not virtual dispatch, because a constructor
 			// must run this class's own body.
-			IL2CPP.il2cpp_runtime_invoke((IntPtr)BaseTransport.NativeMethodInfoPtr__ctor_Protected_Void_TransportOptions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
+			IL2CPP.il2cpp_runtime_invoke(BaseTransport.NativeMethodInfoPtr__ctor_Protected_Void_TransportOptions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 			// A native exception only arrives through the out pointer; this turns a non-zero value
 			// into a managed throw, so failures are never silently dropped.
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		
@@ -52,15 +52,14 @@ namespace SocketIOClient.Transport
 			{
 				// Throws on a wrapper with no native object before any argument is built.
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr;
-				void** ptr = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)BaseTransport.NativeMethodInfoPtr_get_Options_Protected_get_TransportOptions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr intPtr3 = intPtr2;
+				IntPtr exception;
+				void** args = null;
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(BaseTransport.NativeMethodInfoPtr_get_Options_Protected_get_TransportOptions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				TransportOptions transportOptions;
 				// A zero native pointer means no object, and maps to null instead of a wrapper
 				// around address zero.
-				if (intPtr2 == (IntPtr)0)
+				if (result == (IntPtr)0)
 				{
 					transportOptions = null;
 				}
@@ -68,7 +67,7 @@ namespace SocketIOClient.Transport
 				{
 					// The pool hands back a wrapper for the native pointer, so callers never build
 					// one by hand.
-					transportOptions = Il2CppObjectPool.Get<TransportOptions>(intPtr3);
+					transportOptions = Il2CppObjectPool.Get<TransportOptions>(result);
 				}
 				return transportOptions;
 			}
@@ -85,19 +84,18 @@ namespace SocketIOClient.Transport
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr;
-				void** ptr = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)BaseTransport.NativeMethodInfoPtr_get_OnReceived_Public_Virtual_Final_New_get_Action_1_IMessage_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr intPtr3 = intPtr2;
+				IntPtr exception;
+				void** args = null;
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(BaseTransport.NativeMethodInfoPtr_get_OnReceived_Public_Virtual_Final_New_get_Action_1_IMessage_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				Il2CppSystem.Action<IMessage> action;
-				if (intPtr2 == (IntPtr)0)
+				if (result == (IntPtr)0)
 				{
 					action = null;
 				}
 				else
 				{
-					action = Il2CppObjectPool.Get<Il2CppSystem.Action<IMessage>>(intPtr3);
+					action = Il2CppObjectPool.Get<Il2CppSystem.Action<IMessage>>(result);
 				}
 				return action;
 			}
@@ -107,11 +105,11 @@ namespace SocketIOClient.Transport
 			set
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr;
-				void** ptr = stackalloc void*[1];
-				*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-				IL2CPP.il2cpp_runtime_invoke((IntPtr)BaseTransport.NativeMethodInfoPtr_set_OnReceived_Public_Virtual_Final_New_set_Void_Action_1_IMessage_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr exception;
+				void** args = stackalloc void*[1];
+				*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
+				IL2CPP.il2cpp_runtime_invoke(BaseTransport.NativeMethodInfoPtr_set_OnReceived_Public_Virtual_Final_New_set_Void_Action_1_IMessage_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
 
@@ -125,15 +123,15 @@ namespace SocketIOClient.Transport
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr;
-				void** ptr = null;
+				IntPtr exception;
+				void** args = null;
 				// Resolves the override on the runtime type of this object, so a derived
 				// transport's protocol is returned rather than the base slot.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), BaseTransport.NativeMethodInfoPtr_get_Protocol_Protected_Abstract_Virtual_New_get_TransportProtocol_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), BaseTransport.NativeMethodInfoPtr_get_Protocol_Protected_Abstract_Virtual_New_get_TransportProtocol_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// The native call returns the enum boxed; unboxing and reading it gives the plain
 				// value.
-				return *(TransportProtocol*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+				return *(TransportProtocol*)(void*)IL2CPP.il2cpp_object_unbox(result);
 			}
 		}
 
@@ -148,19 +146,18 @@ namespace SocketIOClient.Transport
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr;
-				void** ptr = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)BaseTransport.NativeMethodInfoPtr_get_PingTokenSource_Protected_get_CancellationTokenSource_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr intPtr3 = intPtr2;
+				IntPtr exception;
+				void** args = null;
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(BaseTransport.NativeMethodInfoPtr_get_PingTokenSource_Protected_get_CancellationTokenSource_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				CancellationTokenSource cancellationTokenSource;
-				if (intPtr2 == (IntPtr)0)
+				if (result == (IntPtr)0)
 				{
 					cancellationTokenSource = null;
 				}
 				else
 				{
-					cancellationTokenSource = Il2CppObjectPool.Get<CancellationTokenSource>(intPtr3);
+					cancellationTokenSource = Il2CppObjectPool.Get<CancellationTokenSource>(result);
 				}
 				return cancellationTokenSource;
 			}
@@ -171,11 +168,11 @@ namespace SocketIOClient.Transport
 			set
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr;
-				void** ptr = stackalloc void*[1];
-				*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-				IL2CPP.il2cpp_runtime_invoke((IntPtr)BaseTransport.NativeMethodInfoPtr_set_PingTokenSource_Private_set_Void_CancellationTokenSource_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr exception;
+				void** args = stackalloc void*[1];
+				*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
+				IL2CPP.il2cpp_runtime_invoke(BaseTransport.NativeMethodInfoPtr_set_PingTokenSource_Private_set_Void_CancellationTokenSource_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
 
@@ -190,19 +187,18 @@ namespace SocketIOClient.Transport
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr;
-				void** ptr = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)BaseTransport.NativeMethodInfoPtr_get_OpenedMessage_Protected_get_OpenedMessage_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr intPtr3 = intPtr2;
+				IntPtr exception;
+				void** args = null;
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(BaseTransport.NativeMethodInfoPtr_get_OpenedMessage_Protected_get_OpenedMessage_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				OpenedMessage openedMessage;
-				if (intPtr2 == (IntPtr)0)
+				if (result == (IntPtr)0)
 				{
 					openedMessage = null;
 				}
 				else
 				{
-					openedMessage = Il2CppObjectPool.Get<OpenedMessage>(intPtr3);
+					openedMessage = Il2CppObjectPool.Get<OpenedMessage>(result);
 				}
 				return openedMessage;
 			}
@@ -211,11 +207,11 @@ namespace SocketIOClient.Transport
 			set
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr;
-				void** ptr = stackalloc void*[1];
-				*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-				IL2CPP.il2cpp_runtime_invoke((IntPtr)BaseTransport.NativeMethodInfoPtr_set_OpenedMessage_Private_set_Void_OpenedMessage_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr exception;
+				void** args = stackalloc void*[1];
+				*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
+				IL2CPP.il2cpp_runtime_invoke(BaseTransport.NativeMethodInfoPtr_set_OpenedMessage_Private_set_Void_OpenedMessage_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
 
@@ -231,22 +227,22 @@ namespace SocketIOClient.Transport
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr;
-				void** ptr = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)BaseTransport.NativeMethodInfoPtr_get_Namespace_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				return IL2CPP.Il2CppStringToManaged(intPtr2);
+				IntPtr exception;
+				void** args = null;
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(BaseTransport.NativeMethodInfoPtr_get_Namespace_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
+				return IL2CPP.Il2CppStringToManaged(result);
 			}
 			[CallerCount(32)]
 			[CachedScanResults(RefRangeStart = 72163, RefRangeEnd = 72195, XrefRangeStart = 72163, XrefRangeEnd = 72195, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			set
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr;
-				void** ptr = stackalloc void*[1];
-				*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
-				IL2CPP.il2cpp_runtime_invoke((IntPtr)BaseTransport.NativeMethodInfoPtr_set_Namespace_Public_Virtual_Final_New_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr exception;
+				void** args = stackalloc void*[1];
+				*args = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
+				IL2CPP.il2cpp_runtime_invoke(BaseTransport.NativeMethodInfoPtr_set_Namespace_Public_Virtual_Final_New_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
 
@@ -261,19 +257,18 @@ namespace SocketIOClient.Transport
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr;
-				void** ptr = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)BaseTransport.NativeMethodInfoPtr_get_OnError_Public_Virtual_Final_New_get_Action_1_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr intPtr3 = intPtr2;
+				IntPtr exception;
+				void** args = null;
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(BaseTransport.NativeMethodInfoPtr_get_OnError_Public_Virtual_Final_New_get_Action_1_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				Il2CppSystem.Action<Il2CppSystem.Exception> action;
-				if (intPtr2 == (IntPtr)0)
+				if (result == (IntPtr)0)
 				{
 					action = null;
 				}
 				else
 				{
-					action = Il2CppObjectPool.Get<Il2CppSystem.Action<Il2CppSystem.Exception>>(intPtr3);
+					action = Il2CppObjectPool.Get<Il2CppSystem.Action<Il2CppSystem.Exception>>(result);
 				}
 				return action;
 			}
@@ -282,11 +277,11 @@ namespace SocketIOClient.Transport
 			set
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr;
-				void** ptr = stackalloc void*[1];
-				*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-				IL2CPP.il2cpp_runtime_invoke((IntPtr)BaseTransport.NativeMethodInfoPtr_set_OnError_Public_Virtual_Final_New_set_Void_Action_1_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr exception;
+				void** args = stackalloc void*[1];
+				*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
+				IL2CPP.il2cpp_runtime_invoke(BaseTransport.NativeMethodInfoPtr_set_OnError_Public_Virtual_Final_New_set_Void_Action_1_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
 
@@ -333,8 +328,8 @@ namespace SocketIOClient.Transport
 				{
 					// Field address is the object pointer plus the offset the runtime reports; the
 					// offset is looked up again on each access.
-					IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport._SendAsync_d__29.NativeFieldInfoPtr___1__state)));
-					return *(int*)(void*)intPtr;
+					IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport._SendAsync_d__29.NativeFieldInfoPtr___1__state)));
+					return *(int*)(void*)fieldAddress;
 				}
 				set
 				{
@@ -347,10 +342,10 @@ namespace SocketIOClient.Transport
 			{
 				get
 				{
-					IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport._SendAsync_d__29.NativeFieldInfoPtr___t__builder)));
+					IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport._SendAsync_d__29.NativeFieldInfoPtr___t__builder)));
 					// Boxing copies the struct, so changes made to the returned builder do not
 					// reach the field.
-					return new AsyncTaskMethodBuilder(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncTaskMethodBuilder>.NativeClassPtr, intPtr));
+					return new AsyncTaskMethodBuilder(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncTaskMethodBuilder>.NativeClassPtr, fieldAddress));
 				}
 			}
 
@@ -359,25 +354,25 @@ namespace SocketIOClient.Transport
 			{
 				get
 				{
-					IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport._SendAsync_d__29.NativeFieldInfoPtr_msg)));
-					IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+					IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport._SendAsync_d__29.NativeFieldInfoPtr_msg)));
+					IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 					IMessage imessage;
-					if (intPtr2 == (IntPtr)0)
+					if (fieldValue == (IntPtr)0)
 					{
 						imessage = null;
 					}
 					else
 					{
-						imessage = Il2CppObjectPool.Get<IMessage>(intPtr2);
+						imessage = Il2CppObjectPool.Get<IMessage>(fieldValue);
 					}
 					return imessage;
 				}
 				set
 				{
-					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					// Reference fields go through the write barrier so the garbage collector sees
 					// the new reference; a raw pointer store would bypass it.
-					IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport._SendAsync_d__29.NativeFieldInfoPtr_msg))), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.FieldWriteWbarrierStub(self, (IntPtr)((byte*)(void*)self + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport._SendAsync_d__29.NativeFieldInfoPtr_msg))), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -386,23 +381,23 @@ namespace SocketIOClient.Transport
 			{
 				get
 				{
-					IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport._SendAsync_d__29.NativeFieldInfoPtr___4__this)));
-					IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+					IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport._SendAsync_d__29.NativeFieldInfoPtr___4__this)));
+					IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 					BaseTransport baseTransport;
-					if (intPtr2 == (IntPtr)0)
+					if (fieldValue == (IntPtr)0)
 					{
 						baseTransport = null;
 					}
 					else
 					{
-						baseTransport = Il2CppObjectPool.Get<BaseTransport>(intPtr2);
+						baseTransport = Il2CppObjectPool.Get<BaseTransport>(fieldValue);
 					}
 					return baseTransport;
 				}
 				set
 				{
-					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport._SendAsync_d__29.NativeFieldInfoPtr___4__this))), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					IL2CPP.FieldWriteWbarrierStub(self, (IntPtr)((byte*)(void*)self + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport._SendAsync_d__29.NativeFieldInfoPtr___4__this))), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -411,10 +406,10 @@ namespace SocketIOClient.Transport
 			{
 				get
 				{
-					IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport._SendAsync_d__29.NativeFieldInfoPtr_cancellationToken)));
+					IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport._SendAsync_d__29.NativeFieldInfoPtr_cancellationToken)));
 					// Returns a boxed copy of the token; there is no setter, so the field cannot
 					// be changed from here.
-					return new CancellationToken(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<CancellationToken>.NativeClassPtr, intPtr));
+					return new CancellationToken(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<CancellationToken>.NativeClassPtr, fieldAddress));
 				}
 			}
 
@@ -423,8 +418,8 @@ namespace SocketIOClient.Transport
 			{
 				get
 				{
-					IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport._SendAsync_d__29.NativeFieldInfoPtr___u__1)));
-					return new ConfiguredTaskAwaitable.ConfiguredTaskAwaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ConfiguredTaskAwaitable.ConfiguredTaskAwaiter>.NativeClassPtr, intPtr));
+					IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport._SendAsync_d__29.NativeFieldInfoPtr___u__1)));
+					return new ConfiguredTaskAwaitable.ConfiguredTaskAwaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ConfiguredTaskAwaitable.ConfiguredTaskAwaiter>.NativeClassPtr, fieldAddress));
 				}
 			}
 

@@ -58,8 +58,8 @@ namespace SocketIOClient.Transport
 			{
 				get
 				{
-					IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport._OpenAsync_d__30.NativeFieldInfoPtr___1__state)));
-					return *(int*)(void*)intPtr;
+					IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport._OpenAsync_d__30.NativeFieldInfoPtr___1__state)));
+					return *(int*)(void*)fieldAddress;
 				}
 				set
 				{
@@ -72,8 +72,8 @@ namespace SocketIOClient.Transport
 			{
 				get
 				{
-					IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport._OpenAsync_d__30.NativeFieldInfoPtr___t__builder)));
-					return new AsyncTaskMethodBuilder(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncTaskMethodBuilder>.NativeClassPtr, intPtr));
+					IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport._OpenAsync_d__30.NativeFieldInfoPtr___t__builder)));
+					return new AsyncTaskMethodBuilder(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncTaskMethodBuilder>.NativeClassPtr, fieldAddress));
 				}
 			}
 
@@ -82,23 +82,23 @@ namespace SocketIOClient.Transport
 			{
 				get
 				{
-					IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport._OpenAsync_d__30.NativeFieldInfoPtr___4__this)));
-					IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+					IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport._OpenAsync_d__30.NativeFieldInfoPtr___4__this)));
+					IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 					BaseTransport baseTransport;
-					if (intPtr2 == (IntPtr)0)
+					if (fieldValue == (IntPtr)0)
 					{
 						baseTransport = null;
 					}
 					else
 					{
-						baseTransport = Il2CppObjectPool.Get<BaseTransport>(intPtr2);
+						baseTransport = Il2CppObjectPool.Get<BaseTransport>(fieldValue);
 					}
 					return baseTransport;
 				}
 				set
 				{
-					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport._OpenAsync_d__30.NativeFieldInfoPtr___4__this))), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					IL2CPP.FieldWriteWbarrierStub(self, (IntPtr)((byte*)(void*)self + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport._OpenAsync_d__30.NativeFieldInfoPtr___4__this))), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -107,23 +107,23 @@ namespace SocketIOClient.Transport
 			{
 				get
 				{
-					IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport._OpenAsync_d__30.NativeFieldInfoPtr_msg)));
-					IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+					IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport._OpenAsync_d__30.NativeFieldInfoPtr_msg)));
+					IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 					OpenedMessage openedMessage;
-					if (intPtr2 == (IntPtr)0)
+					if (fieldValue == (IntPtr)0)
 					{
 						openedMessage = null;
 					}
 					else
 					{
-						openedMessage = Il2CppObjectPool.Get<OpenedMessage>(intPtr2);
+						openedMessage = Il2CppObjectPool.Get<OpenedMessage>(fieldValue);
 					}
 					return openedMessage;
 				}
 				set
 				{
-					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport._OpenAsync_d__30.NativeFieldInfoPtr_msg))), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					IL2CPP.FieldWriteWbarrierStub(self, (IntPtr)((byte*)(void*)self + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport._OpenAsync_d__30.NativeFieldInfoPtr_msg))), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -132,23 +132,23 @@ namespace SocketIOClient.Transport
 			{
 				get
 				{
-					IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport._OpenAsync_d__30.NativeFieldInfoPtr__connectMsg_5__2)));
-					IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+					IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport._OpenAsync_d__30.NativeFieldInfoPtr__connectMsg_5__2)));
+					IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 					ConnectedMessage connectedMessage;
-					if (intPtr2 == (IntPtr)0)
+					if (fieldValue == (IntPtr)0)
 					{
 						connectedMessage = null;
 					}
 					else
 					{
-						connectedMessage = Il2CppObjectPool.Get<ConnectedMessage>(intPtr2);
+						connectedMessage = Il2CppObjectPool.Get<ConnectedMessage>(fieldValue);
 					}
 					return connectedMessage;
 				}
 				set
 				{
-					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport._OpenAsync_d__30.NativeFieldInfoPtr__connectMsg_5__2))), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					IL2CPP.FieldWriteWbarrierStub(self, (IntPtr)((byte*)(void*)self + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport._OpenAsync_d__30.NativeFieldInfoPtr__connectMsg_5__2))), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -160,8 +160,8 @@ namespace SocketIOClient.Transport
 			{
 				get
 				{
-					IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport._OpenAsync_d__30.NativeFieldInfoPtr__i_5__3)));
-					return *(int*)(void*)intPtr;
+					IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport._OpenAsync_d__30.NativeFieldInfoPtr__i_5__3)));
+					return *(int*)(void*)fieldAddress;
 				}
 				set
 				{
@@ -174,8 +174,8 @@ namespace SocketIOClient.Transport
 			{
 				get
 				{
-					IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport._OpenAsync_d__30.NativeFieldInfoPtr___u__1)));
-					return new ConfiguredTaskAwaitable.ConfiguredTaskAwaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ConfiguredTaskAwaitable.ConfiguredTaskAwaiter>.NativeClassPtr, intPtr));
+					IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport._OpenAsync_d__30.NativeFieldInfoPtr___u__1)));
+					return new ConfiguredTaskAwaitable.ConfiguredTaskAwaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ConfiguredTaskAwaitable.ConfiguredTaskAwaiter>.NativeClassPtr, fieldAddress));
 				}
 			}
 
@@ -188,8 +188,8 @@ namespace SocketIOClient.Transport
 			{
 				get
 				{
-					IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport._OpenAsync_d__30.NativeFieldInfoPtr___u__2)));
-					return new TaskAwaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<TaskAwaiter>.NativeClassPtr, intPtr));
+					IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport._OpenAsync_d__30.NativeFieldInfoPtr___u__2)));
+					return new TaskAwaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<TaskAwaiter>.NativeClassPtr, fieldAddress));
 				}
 			}
 

@@ -27,24 +27,23 @@ namespace SocketIOClient.Transport
 		public virtual unsafe Task SendAsync(IMessage msg, CancellationToken cancellationToken)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
+			IntPtr exception;
 			// Two slots: the message reference and the token's data.
-			void** ptr = stackalloc void*[2];
-			ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(msg);
+			void** args = stackalloc void*[2];
+			args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(msg);
 			// CancellationToken is a value type, so the pointer to its unboxed data is passed, not
 			// the box itself.
-			ptr[1] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)BaseTransport.NativeMethodInfoPtr_SendAsync_Public_Virtual_Final_New_Task_IMessage_CancellationToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr intPtr3 = intPtr2;
+			args[1] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(BaseTransport.NativeMethodInfoPtr_SendAsync_Public_Virtual_Final_New_Task_IMessage_CancellationToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			Task task;
-			if (intPtr2 == (IntPtr)0)
+			if (result == (IntPtr)0)
 			{
 				task = null;
 			}
 			else
 			{
-				task = Il2CppObjectPool.Get<Task>(intPtr3);
+				task = Il2CppObjectPool.Get<Task>(result);
 			}
 			return task;
 		}
@@ -58,20 +57,19 @@ namespace SocketIOClient.Transport
 		public virtual unsafe Task OpenAsync(OpenedMessage msg)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			void** ptr = stackalloc void*[1];
-			ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(msg);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), BaseTransport.NativeMethodInfoPtr_OpenAsync_Protected_Virtual_New_Task_OpenedMessage_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr intPtr3 = intPtr2;
+			IntPtr exception;
+			void** args = stackalloc void*[1];
+			args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(msg);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), BaseTransport.NativeMethodInfoPtr_OpenAsync_Protected_Virtual_New_Task_OpenedMessage_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			Task task;
-			if (intPtr2 == (IntPtr)0)
+			if (result == (IntPtr)0)
 			{
 				task = null;
 			}
 			else
 			{
-				task = Il2CppObjectPool.Get<Task>(intPtr3);
+				task = Il2CppObjectPool.Get<Task>(result);
 			}
 			return task;
 		}
@@ -86,11 +84,11 @@ namespace SocketIOClient.Transport
 		public unsafe void StartPing(CancellationToken cancellationToken)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			void** ptr = stackalloc void*[1];
-			ptr[0] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)BaseTransport.NativeMethodInfoPtr_StartPing_Private_Void_CancellationToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception;
+			void** args = stackalloc void*[1];
+			args[0] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
+			IL2CPP.il2cpp_runtime_invoke(BaseTransport.NativeMethodInfoPtr_StartPing_Private_Void_CancellationToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		
@@ -102,23 +100,22 @@ namespace SocketIOClient.Transport
 		public virtual unsafe Task ConnectAsync(Il2CppSystem.Uri uri, CancellationToken cancellationToken)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			void** ptr = stackalloc void*[2];
-			ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(uri);
-			ptr[1] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
+			IntPtr exception;
+			void** args = stackalloc void*[2];
+			args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(uri);
+			args[1] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
 			// The virtual lookup uses the object's own class, so the concrete transport's connect
 			// logic runs.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), BaseTransport.NativeMethodInfoPtr_ConnectAsync_Public_Abstract_Virtual_New_Task_Uri_CancellationToken_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr intPtr3 = intPtr2;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), BaseTransport.NativeMethodInfoPtr_ConnectAsync_Public_Abstract_Virtual_New_Task_Uri_CancellationToken_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			Task task;
-			if (intPtr2 == (IntPtr)0)
+			if (result == (IntPtr)0)
 			{
 				task = null;
 			}
 			else
 			{
-				task = Il2CppObjectPool.Get<Task>(intPtr3);
+				task = Il2CppObjectPool.Get<Task>(result);
 			}
 			return task;
 		}
@@ -131,20 +128,19 @@ namespace SocketIOClient.Transport
 		public virtual unsafe Task DisconnectAsync(CancellationToken cancellationToken)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			void** ptr = stackalloc void*[1];
-			ptr[0] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), BaseTransport.NativeMethodInfoPtr_DisconnectAsync_Public_Abstract_Virtual_New_Task_CancellationToken_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr intPtr3 = intPtr2;
+			IntPtr exception;
+			void** args = stackalloc void*[1];
+			args[0] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), BaseTransport.NativeMethodInfoPtr_DisconnectAsync_Public_Abstract_Virtual_New_Task_CancellationToken_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			Task task;
-			if (intPtr2 == (IntPtr)0)
+			if (result == (IntPtr)0)
 			{
 				task = null;
 			}
 			else
 			{
-				task = Il2CppObjectPool.Get<Task>(intPtr3);
+				task = Il2CppObjectPool.Get<Task>(result);
 			}
 			return task;
 		}
@@ -158,12 +154,12 @@ namespace SocketIOClient.Transport
 		public virtual unsafe void AddHeader(string key, string val)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			void** ptr = stackalloc void*[2];
-			ptr[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(key);
-			ptr[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(val);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), BaseTransport.NativeMethodInfoPtr_AddHeader_Public_Abstract_Virtual_New_Void_String_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception;
+			void** args = stackalloc void*[2];
+			args[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(key);
+			args[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(val);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), BaseTransport.NativeMethodInfoPtr_AddHeader_Public_Abstract_Virtual_New_Void_String_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		
@@ -174,11 +170,11 @@ namespace SocketIOClient.Transport
 		public virtual unsafe void SetProxy(Il2CppSystem.Net.IWebProxy proxy)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			void** ptr = stackalloc void*[1];
-			ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(proxy);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), BaseTransport.NativeMethodInfoPtr_SetProxy_Public_Abstract_Virtual_New_Void_IWebProxy_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception;
+			void** args = stackalloc void*[1];
+			args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(proxy);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), BaseTransport.NativeMethodInfoPtr_SetProxy_Public_Abstract_Virtual_New_Void_IWebProxy_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		
@@ -190,10 +186,10 @@ namespace SocketIOClient.Transport
 		public virtual unsafe void Dispose()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			void** ptr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), BaseTransport.NativeMethodInfoPtr_Dispose_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception;
+			void** args = null;
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), BaseTransport.NativeMethodInfoPtr_Dispose_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		
@@ -205,21 +201,20 @@ namespace SocketIOClient.Transport
 		public virtual unsafe Task SendAsync(Payload payload, CancellationToken cancellationToken)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			void** ptr = stackalloc void*[2];
-			ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(payload);
-			ptr[1] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), BaseTransport.NativeMethodInfoPtr_SendAsync_Public_Abstract_Virtual_New_Task_Payload_CancellationToken_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr intPtr3 = intPtr2;
+			IntPtr exception;
+			void** args = stackalloc void*[2];
+			args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(payload);
+			args[1] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), BaseTransport.NativeMethodInfoPtr_SendAsync_Public_Abstract_Virtual_New_Task_Payload_CancellationToken_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			Task task;
-			if (intPtr2 == (IntPtr)0)
+			if (result == (IntPtr)0)
 			{
 				task = null;
 			}
 			else
 			{
-				task = Il2CppObjectPool.Get<Task>(intPtr3);
+				task = Il2CppObjectPool.Get<Task>(result);
 			}
 			return task;
 		}
@@ -234,20 +229,19 @@ namespace SocketIOClient.Transport
 		public unsafe Task OnTextReceived(string text)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			void** ptr = stackalloc void*[1];
-			ptr[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(text);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)BaseTransport.NativeMethodInfoPtr_OnTextReceived_Protected_Task_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr intPtr3 = intPtr2;
+			IntPtr exception;
+			void** args = stackalloc void*[1];
+			args[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(text);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(BaseTransport.NativeMethodInfoPtr_OnTextReceived_Protected_Task_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			Task task;
-			if (intPtr2 == (IntPtr)0)
+			if (result == (IntPtr)0)
 			{
 				task = null;
 			}
 			else
 			{
-				task = Il2CppObjectPool.Get<Task>(intPtr3);
+				task = Il2CppObjectPool.Get<Task>(result);
 			}
 			return task;
 		}
@@ -262,12 +256,12 @@ namespace SocketIOClient.Transport
 		public unsafe void OnBinaryReceived(Il2CppStructArray<byte> bytes)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			void** ptr = stackalloc void*[1];
+			IntPtr exception;
+			void** args = stackalloc void*[1];
 			// The byte array is passed as a native array reference; null becomes a zero pointer.
-			ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(bytes);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)BaseTransport.NativeMethodInfoPtr_OnBinaryReceived_Protected_Void_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(bytes);
+			IL2CPP.il2cpp_runtime_invoke(BaseTransport.NativeMethodInfoPtr_OnBinaryReceived_Protected_Void_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		
@@ -281,10 +275,10 @@ namespace SocketIOClient.Transport
 			[CallerCount(0)]
 			public unsafe __c__DisplayClass31_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BaseTransport.__c__DisplayClass31_0>.NativeClassPtr))
 			{
-				IntPtr intPtr;
-				void** ptr = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)BaseTransport.__c__DisplayClass31_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr exception;
+				void** args = null;
+				IL2CPP.il2cpp_runtime_invoke(BaseTransport.__c__DisplayClass31_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
 			
@@ -296,19 +290,18 @@ namespace SocketIOClient.Transport
 			public unsafe Task _StartPing_b__0()
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr;
-				void** ptr = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)BaseTransport.__c__DisplayClass31_0.NativeMethodInfoPtr__StartPing_b__0_Internal_Task_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr intPtr3 = intPtr2;
+				IntPtr exception;
+				void** args = null;
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(BaseTransport.__c__DisplayClass31_0.NativeMethodInfoPtr__StartPing_b__0_Internal_Task_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				Task task;
-				if (intPtr2 == (IntPtr)0)
+				if (result == (IntPtr)0)
 				{
 					task = null;
 				}
 				else
 				{
-					task = Il2CppObjectPool.Get<Task>(intPtr3);
+					task = Il2CppObjectPool.Get<Task>(result);
 				}
 				return task;
 			}
@@ -338,23 +331,23 @@ namespace SocketIOClient.Transport
 			{
 				get
 				{
-					IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport.__c__DisplayClass31_0.NativeFieldInfoPtr___4__this)));
-					IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+					IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport.__c__DisplayClass31_0.NativeFieldInfoPtr___4__this)));
+					IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 					BaseTransport baseTransport;
-					if (intPtr2 == (IntPtr)0)
+					if (fieldValue == (IntPtr)0)
 					{
 						baseTransport = null;
 					}
 					else
 					{
-						baseTransport = Il2CppObjectPool.Get<BaseTransport>(intPtr2);
+						baseTransport = Il2CppObjectPool.Get<BaseTransport>(fieldValue);
 					}
 					return baseTransport;
 				}
 				set
 				{
-					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport.__c__DisplayClass31_0.NativeFieldInfoPtr___4__this))), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					IL2CPP.FieldWriteWbarrierStub(self, (IntPtr)((byte*)(void*)self + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport.__c__DisplayClass31_0.NativeFieldInfoPtr___4__this))), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -363,8 +356,8 @@ namespace SocketIOClient.Transport
 			{
 				get
 				{
-					IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport.__c__DisplayClass31_0.NativeFieldInfoPtr_cancellationToken)));
-					return new CancellationToken(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<CancellationToken>.NativeClassPtr, intPtr));
+					IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport.__c__DisplayClass31_0.NativeFieldInfoPtr_cancellationToken)));
+					return new CancellationToken(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<CancellationToken>.NativeClassPtr, fieldAddress));
 				}
 			}
 
@@ -405,8 +398,8 @@ namespace SocketIOClient.Transport
 				{
 					get
 					{
-						IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport.__c__DisplayClass31_0.__StartPing_b__0_d.NativeFieldInfoPtr___1__state)));
-						return *(int*)(void*)intPtr;
+						IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport.__c__DisplayClass31_0.__StartPing_b__0_d.NativeFieldInfoPtr___1__state)));
+						return *(int*)(void*)fieldAddress;
 					}
 					set
 					{
@@ -419,8 +412,8 @@ namespace SocketIOClient.Transport
 				{
 					get
 					{
-						IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport.__c__DisplayClass31_0.__StartPing_b__0_d.NativeFieldInfoPtr___t__builder)));
-						return new AsyncTaskMethodBuilder(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncTaskMethodBuilder>.NativeClassPtr, intPtr));
+						IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport.__c__DisplayClass31_0.__StartPing_b__0_d.NativeFieldInfoPtr___t__builder)));
+						return new AsyncTaskMethodBuilder(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncTaskMethodBuilder>.NativeClassPtr, fieldAddress));
 					}
 				}
 
@@ -433,23 +426,23 @@ namespace SocketIOClient.Transport
 				{
 					get
 					{
-						IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport.__c__DisplayClass31_0.__StartPing_b__0_d.NativeFieldInfoPtr___4__this)));
-						IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+						IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport.__c__DisplayClass31_0.__StartPing_b__0_d.NativeFieldInfoPtr___4__this)));
+						IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 						BaseTransport.__c__DisplayClass31_0 displayClass;
-						if (intPtr2 == (IntPtr)0)
+						if (fieldValue == (IntPtr)0)
 						{
 							displayClass = null;
 						}
 						else
 						{
-							displayClass = Il2CppObjectPool.Get<BaseTransport.__c__DisplayClass31_0>(intPtr2);
+							displayClass = Il2CppObjectPool.Get<BaseTransport.__c__DisplayClass31_0>(fieldValue);
 						}
 						return displayClass;
 					}
 					set
 					{
-						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport.__c__DisplayClass31_0.__StartPing_b__0_d.NativeFieldInfoPtr___4__this))), IL2CPP.Il2CppObjectBaseToPtr(value));
+						IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+						IL2CPP.FieldWriteWbarrierStub(self, (IntPtr)((byte*)(void*)self + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport.__c__DisplayClass31_0.__StartPing_b__0_d.NativeFieldInfoPtr___4__this))), IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 
@@ -458,8 +451,8 @@ namespace SocketIOClient.Transport
 				{
 					get
 					{
-						IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport.__c__DisplayClass31_0.__StartPing_b__0_d.NativeFieldInfoPtr___u__1)));
-						return new TaskAwaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<TaskAwaiter>.NativeClassPtr, intPtr));
+						IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport.__c__DisplayClass31_0.__StartPing_b__0_d.NativeFieldInfoPtr___u__1)));
+						return new TaskAwaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<TaskAwaiter>.NativeClassPtr, fieldAddress));
 					}
 				}
 
@@ -468,23 +461,23 @@ namespace SocketIOClient.Transport
 				{
 					get
 					{
-						IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport.__c__DisplayClass31_0.__StartPing_b__0_d.NativeFieldInfoPtr__ping_5__2)));
-						IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+						IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport.__c__DisplayClass31_0.__StartPing_b__0_d.NativeFieldInfoPtr__ping_5__2)));
+						IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 						PingMessage pingMessage;
-						if (intPtr2 == (IntPtr)0)
+						if (fieldValue == (IntPtr)0)
 						{
 							pingMessage = null;
 						}
 						else
 						{
-							pingMessage = Il2CppObjectPool.Get<PingMessage>(intPtr2);
+							pingMessage = Il2CppObjectPool.Get<PingMessage>(fieldValue);
 						}
 						return pingMessage;
 					}
 					set
 					{
-						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport.__c__DisplayClass31_0.__StartPing_b__0_d.NativeFieldInfoPtr__ping_5__2))), IL2CPP.Il2CppObjectBaseToPtr(value));
+						IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+						IL2CPP.FieldWriteWbarrierStub(self, (IntPtr)((byte*)(void*)self + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport.__c__DisplayClass31_0.__StartPing_b__0_d.NativeFieldInfoPtr__ping_5__2))), IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 
@@ -496,23 +489,23 @@ namespace SocketIOClient.Transport
 				{
 					get
 					{
-						IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport.__c__DisplayClass31_0.__StartPing_b__0_d.NativeFieldInfoPtr__cts_5__3)));
-						IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+						IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport.__c__DisplayClass31_0.__StartPing_b__0_d.NativeFieldInfoPtr__cts_5__3)));
+						IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 						CancellationTokenSource cancellationTokenSource;
-						if (intPtr2 == (IntPtr)0)
+						if (fieldValue == (IntPtr)0)
 						{
 							cancellationTokenSource = null;
 						}
 						else
 						{
-							cancellationTokenSource = Il2CppObjectPool.Get<CancellationTokenSource>(intPtr2);
+							cancellationTokenSource = Il2CppObjectPool.Get<CancellationTokenSource>(fieldValue);
 						}
 						return cancellationTokenSource;
 					}
 					set
 					{
-						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport.__c__DisplayClass31_0.__StartPing_b__0_d.NativeFieldInfoPtr__cts_5__3))), IL2CPP.Il2CppObjectBaseToPtr(value));
+						IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+						IL2CPP.FieldWriteWbarrierStub(self, (IntPtr)((byte*)(void*)self + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport.__c__DisplayClass31_0.__StartPing_b__0_d.NativeFieldInfoPtr__cts_5__3))), IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 
@@ -521,8 +514,8 @@ namespace SocketIOClient.Transport
 				{
 					get
 					{
-						IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport.__c__DisplayClass31_0.__StartPing_b__0_d.NativeFieldInfoPtr___u__2)));
-						return new ConfiguredTaskAwaitable.ConfiguredTaskAwaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ConfiguredTaskAwaitable.ConfiguredTaskAwaiter>.NativeClassPtr, intPtr));
+						IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport.__c__DisplayClass31_0.__StartPing_b__0_d.NativeFieldInfoPtr___u__2)));
+						return new ConfiguredTaskAwaitable.ConfiguredTaskAwaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ConfiguredTaskAwaitable.ConfiguredTaskAwaiter>.NativeClassPtr, fieldAddress));
 					}
 				}
 
@@ -599,8 +592,8 @@ namespace SocketIOClient.Transport
 			{
 				get
 				{
-					IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport._OnTextReceived_d__38.NativeFieldInfoPtr___1__state)));
-					return *(int*)(void*)intPtr;
+					IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport._OnTextReceived_d__38.NativeFieldInfoPtr___1__state)));
+					return *(int*)(void*)fieldAddress;
 				}
 				set
 				{
@@ -613,8 +606,8 @@ namespace SocketIOClient.Transport
 			{
 				get
 				{
-					IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport._OnTextReceived_d__38.NativeFieldInfoPtr___t__builder)));
-					return new AsyncTaskMethodBuilder(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncTaskMethodBuilder>.NativeClassPtr, intPtr));
+					IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport._OnTextReceived_d__38.NativeFieldInfoPtr___t__builder)));
+					return new AsyncTaskMethodBuilder(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncTaskMethodBuilder>.NativeClassPtr, fieldAddress));
 				}
 			}
 
@@ -623,23 +616,23 @@ namespace SocketIOClient.Transport
 			{
 				get
 				{
-					IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport._OnTextReceived_d__38.NativeFieldInfoPtr___4__this)));
-					IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+					IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport._OnTextReceived_d__38.NativeFieldInfoPtr___4__this)));
+					IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 					BaseTransport baseTransport;
-					if (intPtr2 == (IntPtr)0)
+					if (fieldValue == (IntPtr)0)
 					{
 						baseTransport = null;
 					}
 					else
 					{
-						baseTransport = Il2CppObjectPool.Get<BaseTransport>(intPtr2);
+						baseTransport = Il2CppObjectPool.Get<BaseTransport>(fieldValue);
 					}
 					return baseTransport;
 				}
 				set
 				{
-					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport._OnTextReceived_d__38.NativeFieldInfoPtr___4__this))), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					IL2CPP.FieldWriteWbarrierStub(self, (IntPtr)((byte*)(void*)self + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport._OnTextReceived_d__38.NativeFieldInfoPtr___4__this))), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -648,14 +641,14 @@ namespace SocketIOClient.Transport
 			{
 				get
 				{
-					IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport._OnTextReceived_d__38.NativeFieldInfoPtr_text)));
+					IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport._OnTextReceived_d__38.NativeFieldInfoPtr_text)));
 					// A native null string comes back as a managed null.
-					return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)intPtr);
+					return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)fieldAddress);
 				}
 				set
 				{
-					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport._OnTextReceived_d__38.NativeFieldInfoPtr_text))), IL2CPP.ManagedStringToIl2Cpp(value));
+					IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					IL2CPP.FieldWriteWbarrierStub(self, (IntPtr)((byte*)(void*)self + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport._OnTextReceived_d__38.NativeFieldInfoPtr_text))), IL2CPP.ManagedStringToIl2Cpp(value));
 				}
 			}
 
@@ -664,23 +657,23 @@ namespace SocketIOClient.Transport
 			{
 				get
 				{
-					IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport._OnTextReceived_d__38.NativeFieldInfoPtr__msg_5__2)));
-					IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+					IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport._OnTextReceived_d__38.NativeFieldInfoPtr__msg_5__2)));
+					IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 					IMessage imessage;
-					if (intPtr2 == (IntPtr)0)
+					if (fieldValue == (IntPtr)0)
 					{
 						imessage = null;
 					}
 					else
 					{
-						imessage = Il2CppObjectPool.Get<IMessage>(intPtr2);
+						imessage = Il2CppObjectPool.Get<IMessage>(fieldValue);
 					}
 					return imessage;
 				}
 				set
 				{
-					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport._OnTextReceived_d__38.NativeFieldInfoPtr__msg_5__2))), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					IL2CPP.FieldWriteWbarrierStub(self, (IntPtr)((byte*)(void*)self + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport._OnTextReceived_d__38.NativeFieldInfoPtr__msg_5__2))), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -689,8 +682,8 @@ namespace SocketIOClient.Transport
 			{
 				get
 				{
-					IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport._OnTextReceived_d__38.NativeFieldInfoPtr___u__1)));
-					return new ConfiguredTaskAwaitable.ConfiguredTaskAwaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ConfiguredTaskAwaitable.ConfiguredTaskAwaiter>.NativeClassPtr, intPtr));
+					IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport._OnTextReceived_d__38.NativeFieldInfoPtr___u__1)));
+					return new ConfiguredTaskAwaitable.ConfiguredTaskAwaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ConfiguredTaskAwaitable.ConfiguredTaskAwaiter>.NativeClassPtr, fieldAddress));
 				}
 			}
 
@@ -702,8 +695,8 @@ namespace SocketIOClient.Transport
 			{
 				get
 				{
-					IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport._OnTextReceived_d__38.NativeFieldInfoPtr__ms_5__3)));
-					return *(int*)(void*)intPtr;
+					IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport._OnTextReceived_d__38.NativeFieldInfoPtr__ms_5__3)));
+					return *(int*)(void*)fieldAddress;
 				}
 				set
 				{
@@ -716,8 +709,8 @@ namespace SocketIOClient.Transport
 			{
 				get
 				{
-					IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport._OnTextReceived_d__38.NativeFieldInfoPtr___u__2)));
-					return new TaskAwaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<TaskAwaiter>.NativeClassPtr, intPtr));
+					IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport._OnTextReceived_d__38.NativeFieldInfoPtr___u__2)));
+					return new TaskAwaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<TaskAwaiter>.NativeClassPtr, fieldAddress));
 				}
 			}
 

@@ -83,8 +83,8 @@ namespace SocketIOClient.Transport
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport.NativeFieldInfoPtr__pingTime)));
-				return *(Il2CppSystem.DateTime*)(void*)intPtr;
+				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport.NativeFieldInfoPtr__pingTime)));
+				return *(Il2CppSystem.DateTime*)(void*)fieldAddress;
 			}
 			set
 			{
@@ -101,8 +101,8 @@ namespace SocketIOClient.Transport
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport.NativeFieldInfoPtr__messageQueue)));
-				IntPtr value = *(IntPtr*)(void*)intPtr;
+				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport.NativeFieldInfoPtr__messageQueue)));
+				IntPtr value = *(IntPtr*)(void*)fieldAddress;
 				Il2CppSystem.Collections.Generic.Queue<IMessage> queue;
 				if (value == (IntPtr)0)
 				{
@@ -116,10 +116,10 @@ namespace SocketIOClient.Transport
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// The queue reference is stored through the write barrier so the collector tracks
 				// it.
-				IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport.NativeFieldInfoPtr__messageQueue))), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.FieldWriteWbarrierStub(self, (IntPtr)((byte*)(void*)self + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport.NativeFieldInfoPtr__messageQueue))), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -132,8 +132,8 @@ namespace SocketIOClient.Transport
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport.NativeFieldInfoPtr__Options_k__BackingField)));
-				IntPtr value = *(IntPtr*)(void*)intPtr;
+				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport.NativeFieldInfoPtr__Options_k__BackingField)));
+				IntPtr value = *(IntPtr*)(void*)fieldAddress;
 				TransportOptions transportOptions;
 				if (value == (IntPtr)0)
 				{
@@ -147,8 +147,8 @@ namespace SocketIOClient.Transport
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport.NativeFieldInfoPtr__Options_k__BackingField))), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.FieldWriteWbarrierStub(self, (IntPtr)((byte*)(void*)self + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport.NativeFieldInfoPtr__Options_k__BackingField))), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -157,8 +157,8 @@ namespace SocketIOClient.Transport
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport.NativeFieldInfoPtr__OnReceived_k__BackingField)));
-				IntPtr value = *(IntPtr*)(void*)intPtr;
+				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport.NativeFieldInfoPtr__OnReceived_k__BackingField)));
+				IntPtr value = *(IntPtr*)(void*)fieldAddress;
 				Il2CppSystem.Action<IMessage> action;
 				if (value == (IntPtr)0)
 				{
@@ -172,8 +172,8 @@ namespace SocketIOClient.Transport
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport.NativeFieldInfoPtr__OnReceived_k__BackingField))), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.FieldWriteWbarrierStub(self, (IntPtr)((byte*)(void*)self + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport.NativeFieldInfoPtr__OnReceived_k__BackingField))), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -182,8 +182,8 @@ namespace SocketIOClient.Transport
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport.NativeFieldInfoPtr__PingTokenSource_k__BackingField)));
-				IntPtr value = *(IntPtr*)(void*)intPtr;
+				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport.NativeFieldInfoPtr__PingTokenSource_k__BackingField)));
+				IntPtr value = *(IntPtr*)(void*)fieldAddress;
 				CancellationTokenSource cancellationTokenSource;
 				if (value == (IntPtr)0)
 				{
@@ -197,8 +197,8 @@ namespace SocketIOClient.Transport
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport.NativeFieldInfoPtr__PingTokenSource_k__BackingField))), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.FieldWriteWbarrierStub(self, (IntPtr)((byte*)(void*)self + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport.NativeFieldInfoPtr__PingTokenSource_k__BackingField))), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -207,8 +207,8 @@ namespace SocketIOClient.Transport
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport.NativeFieldInfoPtr__OpenedMessage_k__BackingField)));
-				IntPtr value = *(IntPtr*)(void*)intPtr;
+				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport.NativeFieldInfoPtr__OpenedMessage_k__BackingField)));
+				IntPtr value = *(IntPtr*)(void*)fieldAddress;
 				OpenedMessage openedMessage;
 				if (value == (IntPtr)0)
 				{
@@ -222,8 +222,8 @@ namespace SocketIOClient.Transport
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport.NativeFieldInfoPtr__OpenedMessage_k__BackingField))), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.FieldWriteWbarrierStub(self, (IntPtr)((byte*)(void*)self + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport.NativeFieldInfoPtr__OpenedMessage_k__BackingField))), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -232,15 +232,15 @@ namespace SocketIOClient.Transport
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport.NativeFieldInfoPtr__Namespace_k__BackingField)));
-				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)intPtr);
+				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport.NativeFieldInfoPtr__Namespace_k__BackingField)));
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)fieldAddress);
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// The string is converted to a native string before it is stored through the
 				// barrier.
-				IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport.NativeFieldInfoPtr__Namespace_k__BackingField))), IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.FieldWriteWbarrierStub(self, (IntPtr)((byte*)(void*)self + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport.NativeFieldInfoPtr__Namespace_k__BackingField))), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -249,8 +249,8 @@ namespace SocketIOClient.Transport
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport.NativeFieldInfoPtr__OnError_k__BackingField)));
-				IntPtr value = *(IntPtr*)(void*)intPtr;
+				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport.NativeFieldInfoPtr__OnError_k__BackingField)));
+				IntPtr value = *(IntPtr*)(void*)fieldAddress;
 				Il2CppSystem.Action<Il2CppSystem.Exception> action;
 				if (value == (IntPtr)0)
 				{
@@ -264,8 +264,8 @@ namespace SocketIOClient.Transport
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport.NativeFieldInfoPtr__OnError_k__BackingField))), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.FieldWriteWbarrierStub(self, (IntPtr)((byte*)(void*)self + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BaseTransport.NativeFieldInfoPtr__OnError_k__BackingField))), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 

@@ -15,27 +15,27 @@ public class TransportException : Il2CppSystem.Exception
 	public unsafe TransportException(string message)
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TransportException>.NativeClassPtr))
 	{
-		IntPtr intPtr = default(IntPtr);
-		void** ptr = stackalloc void*[1]
+		IntPtr exception = default(IntPtr);
+		void** args = stackalloc void*[1]
 		{
 			(void*)IL2CPP.ManagedStringToIl2Cpp(message)
 		};
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 		// Surfaces any exception the native constructor threw as a managed exception.
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	public unsafe TransportException(string message, Il2CppSystem.Exception innerException)
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TransportException>.NativeClassPtr))
 	{
-		IntPtr intPtr = default(IntPtr);
-		void** ptr = stackalloc void*[2]
+		IntPtr exception = default(IntPtr);
+		void** args = stackalloc void*[2]
 		{
 			(void*)IL2CPP.ManagedStringToIl2Cpp(message),
 			(void*)IL2CPP.Il2CppObjectBaseToPtr(innerException)
 		};
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>

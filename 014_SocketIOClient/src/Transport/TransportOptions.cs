@@ -52,15 +52,15 @@ public class TransportOptions : Il2CppSystem.Object
 		{
 			// Throws before the native call if this wrapper holds no native object.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = 0;
+			IntPtr exception = 0;
 			// The getter takes no arguments, so no argument array is passed.
-			void** intPtr2 = null;
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EIO_Public_get_EngineIO_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+			void** args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EIO_Public_get_EngineIO_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 			// A native exception is rethrown as a managed one before the return value is read.
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native getter returns the value boxed. Unboxing gives a pointer into the box,
 			// which is dereferenced to copy the value out.
-			return *(EngineIO*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr3);
+			return *(EngineIO*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -71,21 +71,20 @@ public class TransportOptions : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = 0;
-			void** intPtr2 = null;
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Query_Public_get_IEnumerable_1_KeyValuePair_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr pointer = intPtr3;
+			IntPtr exception = 0;
+			void** args = null;
+			IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Query_Public_get_IEnumerable_1_KeyValuePair_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			IEnumerable<KeyValuePair<string, string>> result;
 			// A zero native pointer becomes null rather than a wrapper around nothing. Otherwise
 			// the pool returns the wrapper for that pointer.
-			if (intPtr3 == 0)
+			if (returnValue == 0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<IEnumerable<KeyValuePair<string, string>>>(pointer);
+				result = Il2CppObjectPool.Get<IEnumerable<KeyValuePair<string, string>>>(returnValue);
 			}
 			return result;
 		}
@@ -94,13 +93,13 @@ public class TransportOptions : Il2CppSystem.Object
 		set
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = 0;
+			IntPtr exception = 0;
 			// One slot per native parameter. For a reference argument the slot holds the object
 			// pointer itself.
-			void** ptr = stackalloc void*[1];
-			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Query_Public_set_Void_IEnumerable_1_KeyValuePair_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			void** args = stackalloc void*[1];
+			*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Query_Public_set_Void_IEnumerable_1_KeyValuePair_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
 
@@ -111,22 +110,22 @@ public class TransportOptions : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = 0;
-			void** intPtr2 = null;
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Auth_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return IL2CPP.Il2CppStringToManaged(intPtr3);
+			IntPtr exception = 0;
+			void** args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Auth_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return IL2CPP.Il2CppStringToManaged(result);
 		}
 		[CallerCount(52)]
 		[CachedScanResults(RefRangeStart = 80500, RefRangeEnd = 80552, XrefRangeStart = 80500, XrefRangeEnd = 80552, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		set
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = 0;
-			void** ptr = stackalloc void*[1];
-			*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Auth_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception = 0;
+			void** args = stackalloc void*[1];
+			*args = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Auth_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
 
@@ -137,11 +136,11 @@ public class TransportOptions : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = 0;
-			void** intPtr2 = null;
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ConnectionTimeout_Public_get_TimeSpan_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(Il2CppSystem.TimeSpan*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr3);
+			IntPtr exception = 0;
+			void** args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ConnectionTimeout_Public_get_TimeSpan_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return *(Il2CppSystem.TimeSpan*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -149,11 +148,11 @@ public class TransportOptions : Il2CppSystem.Object
 	public unsafe TransportOptions()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TransportOptions>.NativeClassPtr))
 	{
-		IntPtr intPtr = 0;
-		void** intPtr2 = null;
+		IntPtr exception = 0;
+		void** args = null;
 		// Without this call the native fields stay at their allocation defaults.
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -193,12 +192,12 @@ public class TransportOptions : Il2CppSystem.Object
 		{
 			// The runtime offset is counted from the object's start, header included, so it is
 			// added to the object pointer as is.
-			IntPtr value = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__EIO_k__BackingField));
-			return *(EngineIO*)(void*)value;
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__EIO_k__BackingField));
+			return *(EngineIO*)(void*)fieldAddress;
 		}
 		set
 		{
-			*(EngineIO*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__EIO_k__BackingField)) = value;
+			*(EngineIO*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__EIO_k__BackingField)) = value;
 		}
 	}
 
@@ -206,25 +205,25 @@ public class TransportOptions : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr value = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Query_k__BackingField));
-			IntPtr intPtr = *(IntPtr*)(void*)value;
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Query_k__BackingField));
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 			IEnumerable<KeyValuePair<string, string>> result;
-			if (intPtr == 0)
+			if (fieldValue == 0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<IEnumerable<KeyValuePair<string, string>>>(intPtr);
+				result = Il2CppObjectPool.Get<IEnumerable<KeyValuePair<string, string>>>(fieldValue);
 			}
 			return result;
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The store goes through the write barrier so the native garbage collector sees the
 			// new reference. A raw pointer write would skip that.
-			IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Query_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.FieldWriteWbarrierStub(self, (IntPtr)((byte*)self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Query_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -232,17 +231,17 @@ public class TransportOptions : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr value = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Auth_k__BackingField));
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Auth_k__BackingField));
 			// The field holds a native string pointer, which is converted to a managed string on
 			// every read.
-			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)value);
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)fieldAddress);
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// A native string is created from the managed value and stored through the write
 			// barrier, like any other reference.
-			IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Auth_k__BackingField)), IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.FieldWriteWbarrierStub(self, (IntPtr)((byte*)self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Auth_k__BackingField)), IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 
@@ -250,14 +249,14 @@ public class TransportOptions : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr value = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ConnectionTimeout_k__BackingField));
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ConnectionTimeout_k__BackingField));
 			// TimeSpan is plain data, so it is copied straight out of the field with no
 			// conversion.
-			return *(Il2CppSystem.TimeSpan*)(void*)value;
+			return *(Il2CppSystem.TimeSpan*)(void*)fieldAddress;
 		}
 		set
 		{
-			*(Il2CppSystem.TimeSpan*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ConnectionTimeout_k__BackingField)) = value;
+			*(Il2CppSystem.TimeSpan*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ConnectionTimeout_k__BackingField)) = value;
 		}
 	}
 }

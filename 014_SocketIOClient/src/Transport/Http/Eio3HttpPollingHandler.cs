@@ -35,11 +35,11 @@ namespace SocketIOClient.Transport.Http
             il2cpp_args[0] = il2cpp_arg0;
             // This is a direct invoke on the constructor's method pointer, with no virtual lookup,
             // because constructors are never dispatched virtually.
-            var __0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_IHttpClient_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)il2cpp_args, out var __exception_1)
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_IHttpClient_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)il2cpp_args, out var exception)
             ;
             // A native exception is rethrown here as a managed one. If this ran later, a failed
             // native constructor would leave a half-built wrapper in use.
-            Il2CppException.RaiseExceptionIfNecessary(__exception_1);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1638709, XrefRangeEnd = 1638718, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -66,16 +66,15 @@ namespace SocketIOClient.Transport.Http
             // The method is resolved against the native object's own vtable before invoking. An
             // override in a further derived native class therefore runs instead of this class's
             // body. Calling the cached pointer directly would skip such overrides.
-            var __0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_PostAsync_Public_Virtual_Task_String_IEnumerable_1_Il2CppStructArray_1_Byte_CancellationToken_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)il2cpp_args, out var __exception_1)
+            var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_PostAsync_Public_Virtual_Task_String_IEnumerable_1_Il2CppStructArray_1_Byte_CancellationToken_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)il2cpp_args, out var exception)
             ;
             // This must run before the result is read. When a native exception is set, the
             // returned pointer is not a valid task.
-            Il2CppException.RaiseExceptionIfNecessary(__exception_1);
-            var __result_1 = __0;
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // A zero result maps to null instead of a wrapper, so callers awaiting the task must
             // allow for null. The object pool hands back a wrapper for the existing native task
             // rather than creating a new native object.
-            return __result_1 == global::System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Threading.Tasks.Task>(__result_1);
+            return result == global::System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Threading.Tasks.Task>(result);
         }
 
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1638728, XrefRangeEnd = 1638737, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -90,13 +89,12 @@ namespace SocketIOClient.Transport.Http
             il2cpp_args[0] = il2cpp_arg0;
             // Virtual lookup as in the binary PostAsync. The cached pointer only identifies the
             // slot, and the override that runs is chosen by the native object's type.
-            var __0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ProduceText_Protected_Virtual_Task_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)il2cpp_args, out var __exception_1)
+            var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ProduceText_Protected_Virtual_Task_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)il2cpp_args, out var exception)
             ;
-            Il2CppException.RaiseExceptionIfNecessary(__exception_1);
-            var __result_1 = __0;
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // A zero pointer becomes null. Otherwise the pooled wrapper for the native task is
             // returned.
-            return __result_1 == global::System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Threading.Tasks.Task>(__result_1);
+            return result == global::System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Threading.Tasks.Task>(result);
         }
 
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1638737, XrefRangeEnd = 1638746, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -116,12 +114,11 @@ namespace SocketIOClient.Transport.Http
             il2cpp_args[1] = il2cpp_arg1;
             il2cpp_args[2] = il2cpp_arg2;
             // Dispatched virtually, like the other overrides.
-            var __0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_PostAsync_Public_Virtual_Task_String_String_CancellationToken_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)il2cpp_args, out var __exception_1)
+            var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_PostAsync_Public_Virtual_Task_String_String_CancellationToken_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)il2cpp_args, out var exception)
             ;
             // Rethrow any native exception before touching the result pointer.
-            Il2CppException.RaiseExceptionIfNecessary(__exception_1);
-            var __result_1 = __0;
-            return __result_1 == global::System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Threading.Tasks.Task>(__result_1);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return result == global::System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Threading.Tasks.Task>(result);
         }
 
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1638746, XrefRangeEnd = 1638752, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -137,12 +134,11 @@ namespace SocketIOClient.Transport.Http
             il2cpp_args[1] = il2cpp_arg1;
             il2cpp_args[2] = il2cpp_arg2;
             // There is no vtable lookup here, so a native subclass cannot redirect this call.
-            var __0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___n__0_Private_Task_String_String_CancellationToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)il2cpp_args, out var __exception_1)
+            var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___n__0_Private_Task_String_String_CancellationToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)il2cpp_args, out var exception)
             ;
-            Il2CppException.RaiseExceptionIfNecessary(__exception_1);
-            var __result_1 = __0;
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // A zero pointer becomes null. Otherwise the pooled task wrapper is returned.
-            return __result_1 == global::System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Threading.Tasks.Task>(__result_1);
+            return result == global::System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Threading.Tasks.Task>(result);
         }
 
         /// <summary>
@@ -191,9 +187,8 @@ namespace SocketIOClient.Transport.Http
             [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
             public unsafe __c() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c>.NativeClassPtr))
             {
-                // Both branches of the conditional yield the same exception value, so this only
-                // checks the outcome of the native constructor call.
-                Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc) is var _ ? exc : exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
             static __c()

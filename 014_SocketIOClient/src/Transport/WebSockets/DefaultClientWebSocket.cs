@@ -53,7 +53,7 @@ public class DefaultClientWebSocket : Il2CppSystem.Object
 		// the native object, and this call runs the native constructor on it. Skipping it leaves
 		// the object unconstructed, with _ws at its zeroed default.
 		nint exception;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, out exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Pointer, null, out exception);
 		// A native exception comes back through the out value rather than unwinding the stack.
 		// This turns a nonzero one into a managed throw, so it must follow every invoke before the
 		// result is used.
@@ -67,10 +67,10 @@ public class DefaultClientWebSocket : Il2CppSystem.Object
 		get
 		{
 			nint exception;
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_State_Public_Virtual_Final_New_get_WebSocketState_0, ((Il2CppObjectBase)this).Pointer, null, out exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_State_Public_Virtual_Final_New_get_WebSocketState_0, Pointer, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native call returns the enum boxed, and its value is read out of the box.
-			return *(WebSocketState*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(WebSocketState*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -80,19 +80,18 @@ public class DefaultClientWebSocket : Il2CppSystem.Object
 	{
 		// Argument slots must follow the native parameter order, with uri first and the token
 		// second. The buffer lives on the stack only for this call.
-		nint* ptr = stackalloc nint[2];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(uri);
+		nint* args = stackalloc nint[2];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(uri);
 		// The token is a value type, so its slot gets a pointer to the unboxed data rather than to
 		// the box. The NotNull conversion means the token wrapper must not be null, while uri in
 		// slot 0 may be null and passes as zero.
-		ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
+		args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
 		nint exception;
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConnectAsync_Public_Virtual_Final_New_Task_Uri_CancellationToken_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConnectAsync_Public_Virtual_Final_New_Task_Uri_CancellationToken_0, Pointer, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
-		nint num = intPtr;
 		// A zero result maps to null. Otherwise the native Task is wrapped through the object
 		// pool.
-		return (Task)((intPtr == 0) ? ((Il2CppObjectBase)null) : ((Il2CppObjectBase)Il2CppObjectPool.Get<Task>(num)));
+		return (result == 0) ? null : Il2CppObjectPool.Get<Task>(result);
 	}
 
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -101,13 +100,12 @@ public class DefaultClientWebSocket : Il2CppSystem.Object
 	{
 		// The single slot holds a pointer to the token's unboxed data, so the token wrapper must
 		// not be null.
-		nint* ptr = stackalloc nint[1];
-		*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
+		nint* args = stackalloc nint[1];
+		*args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
 		nint exception;
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DisconnectAsync_Public_Virtual_Final_New_Task_CancellationToken_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DisconnectAsync_Public_Virtual_Final_New_Task_CancellationToken_0, Pointer, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
-		nint num = intPtr;
-		return (Task)((intPtr == 0) ? ((Il2CppObjectBase)null) : ((Il2CppObjectBase)Il2CppObjectPool.Get<Task>(num)));
+		return (result == 0) ? null : Il2CppObjectPool.Get<Task>(result);
 	}
 
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -116,11 +114,11 @@ public class DefaultClientWebSocket : Il2CppSystem.Object
 	{
 		// Both strings are converted to native strings in parameter order, key first and value
 		// second.
-		nint* ptr = stackalloc nint[2];
-		*ptr = IL2CPP.ManagedStringToIl2Cpp(key);
-		ptr[1] = IL2CPP.ManagedStringToIl2Cpp(val);
+		nint* args = stackalloc nint[2];
+		*args = IL2CPP.ManagedStringToIl2Cpp(key);
+		args[1] = IL2CPP.ManagedStringToIl2Cpp(val);
 		nint exception;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddHeader_Public_Virtual_Final_New_Void_String_String_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddHeader_Public_Virtual_Final_New_Void_String_String_0, Pointer, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -130,10 +128,10 @@ public class DefaultClientWebSocket : Il2CppSystem.Object
 	{
 		// The proxy may be null. This conversion yields a zero pointer for null, unlike the
 		// NotNull conversion used for tokens.
-		nint* ptr = stackalloc nint[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(proxy);
+		nint* args = stackalloc nint[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(proxy);
 		nint exception;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetProxy_Public_Virtual_Final_New_Void_IWebProxy_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetProxy_Public_Virtual_Final_New_Void_IWebProxy_0, Pointer, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -143,7 +141,7 @@ public class DefaultClientWebSocket : Il2CppSystem.Object
 	{
 		// Forwards to the native Dispose. The managed wrapper itself is not released by this call.
 		nint exception;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, ((Il2CppObjectBase)this).Pointer, null, out exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, Pointer, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -189,15 +187,15 @@ public class DefaultClientWebSocket : Il2CppSystem.Object
 		{
 			// The field address is the object pointer plus the offset the runtime reports for _ws.
 			// The slot holds a reference, so it is read as a pointer, and a zero slot yields null.
-			nint num = *(nint*)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ws));
-			return (num == 0) ? null : Il2CppObjectPool.Get<ClientWebSocket>(num);
+			nint fieldValue = *(nint*)((byte*)(void*)Pointer + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ws));
+			return (fieldValue == 0) ? null : Il2CppObjectPool.Get<ClientWebSocket>(fieldValue);
 		}
 		set
 		{
 			// Reference stores go through the write barrier stub so the native garbage collector
 			// sees the new reference. Writing the slot directly could let it miss the stored
 			// object. A null value stores zero.
-			IL2CPP.FieldWriteWbarrierStub(((Il2CppObjectBase)this).Pointer, (nint)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ws)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.FieldWriteWbarrierStub(Pointer, (nint)((byte*)(void*)Pointer + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ws)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -260,11 +258,11 @@ public class DefaultClientWebSocket : Il2CppSystem.Object
 			{
 				// Plain value fields are read and written in place with no write barrier, since
 				// they hold no references.
-				return *(int*)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+				return *(int*)((byte*)(void*)Pointer + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
 			}
 			set
 			{
-				*(int*)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
+				*(int*)((byte*)(void*)Pointer + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
 			}
 		}
 
@@ -275,7 +273,7 @@ public class DefaultClientWebSocket : Il2CppSystem.Object
 				// Struct fields are returned as a boxed copy made from the field address. Changes
 				// to the returned builder do not reach the stored one, and there is no setter. The
 				// same rule holds for cancellationToken and __u__1 below.
-				return new AsyncTaskMethodBuilder((nint)IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncTaskMethodBuilder>.NativeClassPtr, (nint)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder))));
+				return new AsyncTaskMethodBuilder(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncTaskMethodBuilder>.NativeClassPtr, (nint)((byte*)(void*)Pointer + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder))));
 			}
 		}
 
@@ -283,12 +281,12 @@ public class DefaultClientWebSocket : Il2CppSystem.Object
 		{
 			get
 			{
-				nint num = *(nint*)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
-				return (num == 0) ? null : Il2CppObjectPool.Get<DefaultClientWebSocket>(num);
+				nint fieldValue = *(nint*)((byte*)(void*)Pointer + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+				return (fieldValue == 0) ? null : Il2CppObjectPool.Get<DefaultClientWebSocket>(fieldValue);
 			}
 			set
 			{
-				nint pointer = ((Il2CppObjectBase)this).Pointer;
+				nint pointer = Pointer;
 				IL2CPP.FieldWriteWbarrierStub(pointer, (nint)((byte*)(void*)pointer + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
@@ -297,12 +295,12 @@ public class DefaultClientWebSocket : Il2CppSystem.Object
 		{
 			get
 			{
-				nint num = *(nint*)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_uri));
-				return (num == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Uri>(num);
+				nint fieldValue = *(nint*)((byte*)(void*)Pointer + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_uri));
+				return (fieldValue == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Uri>(fieldValue);
 			}
 			set
 			{
-				nint pointer = ((Il2CppObjectBase)this).Pointer;
+				nint pointer = Pointer;
 				IL2CPP.FieldWriteWbarrierStub(pointer, (nint)((byte*)(void*)pointer + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_uri)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
@@ -311,7 +309,7 @@ public class DefaultClientWebSocket : Il2CppSystem.Object
 		{
 			get
 			{
-				return new Il2CppSystem.Threading.CancellationToken((nint)IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Threading.CancellationToken>.NativeClassPtr, (nint)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cancellationToken))));
+				return new Il2CppSystem.Threading.CancellationToken(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Threading.CancellationToken>.NativeClassPtr, (nint)((byte*)(void*)Pointer + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cancellationToken))));
 			}
 		}
 
@@ -319,7 +317,7 @@ public class DefaultClientWebSocket : Il2CppSystem.Object
 		{
 			get
 			{
-				return new ConfiguredTaskAwaitable.ConfiguredTaskAwaiter((nint)IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ConfiguredTaskAwaitable.ConfiguredTaskAwaiter>.NativeClassPtr, (nint)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1))));
+				return new ConfiguredTaskAwaitable.ConfiguredTaskAwaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ConfiguredTaskAwaitable.ConfiguredTaskAwaiter>.NativeClassPtr, (nint)((byte*)(void*)Pointer + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1))));
 			}
 		}
 	}
@@ -366,11 +364,11 @@ public class DefaultClientWebSocket : Il2CppSystem.Object
 		{
 			get
 			{
-				return *(int*)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+				return *(int*)((byte*)(void*)Pointer + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
 			}
 			set
 			{
-				*(int*)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
+				*(int*)((byte*)(void*)Pointer + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
 			}
 		}
 
@@ -378,7 +376,7 @@ public class DefaultClientWebSocket : Il2CppSystem.Object
 		{
 			get
 			{
-				return new AsyncTaskMethodBuilder((nint)IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncTaskMethodBuilder>.NativeClassPtr, (nint)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder))));
+				return new AsyncTaskMethodBuilder(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncTaskMethodBuilder>.NativeClassPtr, (nint)((byte*)(void*)Pointer + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder))));
 			}
 		}
 
@@ -386,12 +384,12 @@ public class DefaultClientWebSocket : Il2CppSystem.Object
 		{
 			get
 			{
-				nint num = *(nint*)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
-				return (num == 0) ? null : Il2CppObjectPool.Get<DefaultClientWebSocket>(num);
+				nint fieldValue = *(nint*)((byte*)(void*)Pointer + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+				return (fieldValue == 0) ? null : Il2CppObjectPool.Get<DefaultClientWebSocket>(fieldValue);
 			}
 			set
 			{
-				nint pointer = ((Il2CppObjectBase)this).Pointer;
+				nint pointer = Pointer;
 				IL2CPP.FieldWriteWbarrierStub(pointer, (nint)((byte*)(void*)pointer + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
@@ -400,7 +398,7 @@ public class DefaultClientWebSocket : Il2CppSystem.Object
 		{
 			get
 			{
-				return new Il2CppSystem.Threading.CancellationToken((nint)IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Threading.CancellationToken>.NativeClassPtr, (nint)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cancellationToken))));
+				return new Il2CppSystem.Threading.CancellationToken(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Threading.CancellationToken>.NativeClassPtr, (nint)((byte*)(void*)Pointer + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cancellationToken))));
 			}
 		}
 
@@ -408,7 +406,7 @@ public class DefaultClientWebSocket : Il2CppSystem.Object
 		{
 			get
 			{
-				return new ConfiguredTaskAwaitable.ConfiguredTaskAwaiter((nint)IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ConfiguredTaskAwaitable.ConfiguredTaskAwaiter>.NativeClassPtr, (nint)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1))));
+				return new ConfiguredTaskAwaitable.ConfiguredTaskAwaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ConfiguredTaskAwaitable.ConfiguredTaskAwaiter>.NativeClassPtr, (nint)((byte*)(void*)Pointer + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1))));
 			}
 		}
 	}
@@ -464,11 +462,11 @@ public class DefaultClientWebSocket : Il2CppSystem.Object
 		{
 			get
 			{
-				return *(int*)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+				return *(int*)((byte*)(void*)Pointer + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
 			}
 			set
 			{
-				*(int*)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
+				*(int*)((byte*)(void*)Pointer + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
 			}
 		}
 
@@ -476,7 +474,7 @@ public class DefaultClientWebSocket : Il2CppSystem.Object
 		{
 			get
 			{
-				return new AsyncTaskMethodBuilder((nint)IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncTaskMethodBuilder>.NativeClassPtr, (nint)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder))));
+				return new AsyncTaskMethodBuilder(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncTaskMethodBuilder>.NativeClassPtr, (nint)((byte*)(void*)Pointer + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder))));
 			}
 		}
 
@@ -486,11 +484,11 @@ public class DefaultClientWebSocket : Il2CppSystem.Object
 			{
 				// The enum is stored inline and read as TransportMessageType, so its size must
 				// match the native field.
-				return *(TransportMessageType*)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_type));
+				return *(TransportMessageType*)((byte*)(void*)Pointer + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_type));
 			}
 			set
 			{
-				*(TransportMessageType*)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_type)) = value;
+				*(TransportMessageType*)((byte*)(void*)Pointer + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_type)) = value;
 			}
 		}
 
@@ -498,12 +496,12 @@ public class DefaultClientWebSocket : Il2CppSystem.Object
 		{
 			get
 			{
-				nint num = *(nint*)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
-				return (num == 0) ? null : Il2CppObjectPool.Get<DefaultClientWebSocket>(num);
+				nint fieldValue = *(nint*)((byte*)(void*)Pointer + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+				return (fieldValue == 0) ? null : Il2CppObjectPool.Get<DefaultClientWebSocket>(fieldValue);
 			}
 			set
 			{
-				nint pointer = ((Il2CppObjectBase)this).Pointer;
+				nint pointer = Pointer;
 				IL2CPP.FieldWriteWbarrierStub(pointer, (nint)((byte*)(void*)pointer + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
@@ -516,12 +514,12 @@ public class DefaultClientWebSocket : Il2CppSystem.Object
 		{
 			get
 			{
-				nint num = *(nint*)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bytes));
-				return (num == 0) ? null : Il2CppObjectPool.Get<Il2CppStructArray<byte>>(num);
+				nint fieldValue = *(nint*)((byte*)(void*)Pointer + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bytes));
+				return (fieldValue == 0) ? null : Il2CppObjectPool.Get<Il2CppStructArray<byte>>(fieldValue);
 			}
 			set
 			{
-				nint pointer = ((Il2CppObjectBase)this).Pointer;
+				nint pointer = Pointer;
 				IL2CPP.FieldWriteWbarrierStub(pointer, (nint)((byte*)(void*)pointer + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bytes)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
@@ -531,11 +529,11 @@ public class DefaultClientWebSocket : Il2CppSystem.Object
 			get
 			{
 				// The flag is read as a one-byte bool straight from the field.
-				return *(bool*)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_endOfMessage));
+				return *(bool*)((byte*)(void*)Pointer + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_endOfMessage));
 			}
 			set
 			{
-				*(bool*)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_endOfMessage)) = value;
+				*(bool*)((byte*)(void*)Pointer + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_endOfMessage)) = value;
 			}
 		}
 
@@ -543,7 +541,7 @@ public class DefaultClientWebSocket : Il2CppSystem.Object
 		{
 			get
 			{
-				return new Il2CppSystem.Threading.CancellationToken((nint)IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Threading.CancellationToken>.NativeClassPtr, (nint)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cancellationToken))));
+				return new Il2CppSystem.Threading.CancellationToken(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Threading.CancellationToken>.NativeClassPtr, (nint)((byte*)(void*)Pointer + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cancellationToken))));
 			}
 		}
 
@@ -551,7 +549,7 @@ public class DefaultClientWebSocket : Il2CppSystem.Object
 		{
 			get
 			{
-				return new ConfiguredTaskAwaitable.ConfiguredTaskAwaiter((nint)IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ConfiguredTaskAwaitable.ConfiguredTaskAwaiter>.NativeClassPtr, (nint)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1))));
+				return new ConfiguredTaskAwaitable.ConfiguredTaskAwaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ConfiguredTaskAwaitable.ConfiguredTaskAwaiter>.NativeClassPtr, (nint)((byte*)(void*)Pointer + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1))));
 			}
 		}
 	}
@@ -604,11 +602,11 @@ public class DefaultClientWebSocket : Il2CppSystem.Object
 		{
 			get
 			{
-				return *(int*)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+				return *(int*)((byte*)(void*)Pointer + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
 			}
 			set
 			{
-				*(int*)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
+				*(int*)((byte*)(void*)Pointer + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
 			}
 		}
 
@@ -616,7 +614,7 @@ public class DefaultClientWebSocket : Il2CppSystem.Object
 		{
 			get
 			{
-				return new AsyncTaskMethodBuilder<WebSocketReceiveResult>((nint)IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncTaskMethodBuilder<WebSocketReceiveResult>>.NativeClassPtr, (nint)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder))));
+				return new AsyncTaskMethodBuilder<WebSocketReceiveResult>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncTaskMethodBuilder<WebSocketReceiveResult>>.NativeClassPtr, (nint)((byte*)(void*)Pointer + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder))));
 			}
 		}
 
@@ -628,11 +626,11 @@ public class DefaultClientWebSocket : Il2CppSystem.Object
 		{
 			get
 			{
-				return *(int*)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bufferSize));
+				return *(int*)((byte*)(void*)Pointer + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bufferSize));
 			}
 			set
 			{
-				*(int*)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bufferSize)) = value;
+				*(int*)((byte*)(void*)Pointer + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bufferSize)) = value;
 			}
 		}
 
@@ -640,12 +638,12 @@ public class DefaultClientWebSocket : Il2CppSystem.Object
 		{
 			get
 			{
-				nint num = *(nint*)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
-				return (num == 0) ? null : Il2CppObjectPool.Get<DefaultClientWebSocket>(num);
+				nint fieldValue = *(nint*)((byte*)(void*)Pointer + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+				return (fieldValue == 0) ? null : Il2CppObjectPool.Get<DefaultClientWebSocket>(fieldValue);
 			}
 			set
 			{
-				nint pointer = ((Il2CppObjectBase)this).Pointer;
+				nint pointer = Pointer;
 				IL2CPP.FieldWriteWbarrierStub(pointer, (nint)((byte*)(void*)pointer + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
@@ -654,7 +652,7 @@ public class DefaultClientWebSocket : Il2CppSystem.Object
 		{
 			get
 			{
-				return new Il2CppSystem.Threading.CancellationToken((nint)IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Threading.CancellationToken>.NativeClassPtr, (nint)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cancellationToken))));
+				return new Il2CppSystem.Threading.CancellationToken(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Threading.CancellationToken>.NativeClassPtr, (nint)((byte*)(void*)Pointer + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cancellationToken))));
 			}
 		}
 
@@ -665,12 +663,12 @@ public class DefaultClientWebSocket : Il2CppSystem.Object
 		{
 			get
 			{
-				nint num = *(nint*)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__buffer_5__2));
-				return (num == 0) ? null : Il2CppObjectPool.Get<Il2CppStructArray<byte>>(num);
+				nint fieldValue = *(nint*)((byte*)(void*)Pointer + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__buffer_5__2));
+				return (fieldValue == 0) ? null : Il2CppObjectPool.Get<Il2CppStructArray<byte>>(fieldValue);
 			}
 			set
 			{
-				nint pointer = ((Il2CppObjectBase)this).Pointer;
+				nint pointer = Pointer;
 				IL2CPP.FieldWriteWbarrierStub(pointer, (nint)((byte*)(void*)pointer + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__buffer_5__2)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
@@ -683,7 +681,7 @@ public class DefaultClientWebSocket : Il2CppSystem.Object
 		{
 			get
 			{
-				return new ConfiguredTaskAwaitable<Il2CppSystem.Net.WebSockets.WebSocketReceiveResult>.ConfiguredTaskAwaiter((nint)IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ConfiguredTaskAwaitable<Il2CppSystem.Net.WebSockets.WebSocketReceiveResult>.ConfiguredTaskAwaiter>.NativeClassPtr, (nint)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1))));
+				return new ConfiguredTaskAwaitable<Il2CppSystem.Net.WebSockets.WebSocketReceiveResult>.ConfiguredTaskAwaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ConfiguredTaskAwaitable<Il2CppSystem.Net.WebSockets.WebSocketReceiveResult>.ConfiguredTaskAwaiter>.NativeClassPtr, (nint)((byte*)(void*)Pointer + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1))));
 			}
 		}
 	}

@@ -48,7 +48,7 @@ public class IClientWebSocket : Il2CppObjectBase
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native call returns the enum boxed; unboxing yields a pointer to the raw value,
 			// which is read in place.
-			return *(WebSocketState*)(nint)IL2CPP.il2cpp_object_unbox(returnValue);
+			return *(WebSocketState*)IL2CPP.il2cpp_object_unbox(returnValue);
 		}
 	}
 

@@ -206,11 +206,11 @@ public class WebSocketReceiveResult : Il2CppSystem.Object
 		}
 		set
 		{
-			System.IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			System.IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// A reference store must go through the runtime write barrier so the garbage collector
 			// sees the new buffer. The value-type fields above need no barrier because they hold
 			// no references.
-			IL2CPP.FieldWriteWbarrierStub(intPtr, (nint)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Buffer_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.FieldWriteWbarrierStub(self, (nint)((byte*)(void*)self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Buffer_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 }
