@@ -1,4 +1,4 @@
-// Jobs of 011_BaseStructures: the pools, IntFormula, ListSlice, the read-only lists and sets, the
+// Jobs J011 (BaseStructures, AlvoNor.ObjectPoolLibrary): the pools, IntFormula, ListSlice, the read-only lists and sets, the
 // percentages and the string conversion, with the generic classes closed over their arguments.
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-// Jobs of 001_CoffeeUISoftMask, with the error paths of the native calls they rest on.
+// Jobs J001 (Coffee.UISoftMask), with the error paths of the native calls they rest on.
 using System;
 using Coffee.UISoftMask;
 using GameAssembly;

@@ -1,4 +1,4 @@
-// Jobs of 018_CysharpThreadingTasks: the two interface proxies reach the override of the object's class.
+// Jobs J018 (Cysharp.Threading.Tasks): the two interface proxies reach the override of the object's class.
 using System;
 using Cysharp.Threading.Tasks;
 using Cysharp.Threading.Tasks.Triggers;

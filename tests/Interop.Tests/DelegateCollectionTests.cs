@@ -1,4 +1,4 @@
-// Jobs of 012_DelegateCollection: managed handlers as native delegates, + and -, BeginInvoke and
+// Jobs J012 (the DelegateEvent classes): managed handlers as native delegates, + and -, BeginInvoke and
 // EndInvoke.
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-// Jobs of 005_FMOD.
+// Jobs J005 (FMOD, FMODUnity).
 using System;
 using System.Collections.Generic;
 using FMOD;

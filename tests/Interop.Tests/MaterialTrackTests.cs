@@ -1,4 +1,4 @@
-// Jobs of 010_MaterialTrack: the clips, the tracks and the renderer mixer of material-timeline.dll.
+// Jobs J010 (MaterialTrack): the clips, the tracks and the renderer mixer of material-timeline.dll.
 using System;
 using System.Collections.Generic;
 using GameAssembly;

@@ -1,4 +1,4 @@
-// Jobs of 007_Il2CppSystemNetSockets.
+// Jobs J007 (Il2CppSystem.Net.Sockets).
 using System;
 using System.Collections.Generic;
 using System.Linq;

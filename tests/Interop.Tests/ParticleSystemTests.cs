@@ -1,4 +1,4 @@
-// Jobs of 004_UnityEngine (ParticleSystem).
+// Jobs J004 (UnityEngine.ParticleSystem).
 using System;
 using System.Collections.Generic;
 using GameAssembly;

@@ -1,4 +1,4 @@
-// Jobs of 013_SkillViewMarker: the three timeline markers, their native methods and fields.
+// Jobs J013 (SkillViewMarker): the three timeline markers, their native methods and fields.
 using System;
 using GameAssembly;
 using Il2CppInterop.Runtime;

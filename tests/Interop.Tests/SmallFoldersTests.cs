@@ -1,5 +1,5 @@
-// Jobs of the single-class folders: 003_UnityEngine, 008_Il2CppSystemRuntimeCompilerServi,
-// 009_DrabeRexAddressableConstants and 019_Warden.
+// Jobs of the single-class groups: J003 (UnityEngine.Material), J008 (NativeIntegerAttribute),
+// J009 (DrabeRex.AddressableConstants) and J019 (Warden).
 using System;
 using System.Collections.Generic;
 using DrabeRex.AddressableConstants;

@@ -1,4 +1,4 @@
-// Jobs of 014_SocketIOClient (all but Transport/, whose enums and TransportException are in), with
+// Jobs J014 of SocketIOClient (all but Transport/, whose enums and TransportException are in), with
 // the rules they rest on.
 using System;
 using System.Linq;

@@ -1,4 +1,4 @@
-// Jobs of 014_SocketIOClient/src/Transport: the options, the base and HTTP transports, the Eio
+// Jobs J014 of SocketIOClient.Transport: the options, the base and HTTP transports, the Eio
 // polling handlers, the managed HttpPollingHandler over a caller's IHttpClient, the websockets.
 using System;
 using System.Linq;

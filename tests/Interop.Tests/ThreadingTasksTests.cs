@@ -1,4 +1,4 @@
-// Jobs of 006_Il2CppSystemThreadingTasks.
+// Jobs J006 (Il2CppSystem.Threading.Tasks).
 using System;
 using System.Collections.Generic;
 using GameAssembly;

@@ -1,5 +1,4 @@
-// Jobs of 015_TimelineSamples (annotation marker), 016_TimelineSamples (time dilation) and
-// 017_TimelineSamples (utilities).
+// Jobs J015 (annotation marker), J016 (time dilation) and J017 (utilities) of Timeline.Samples.
 using System;
 using System.Collections.Generic;
 using GameAssembly;

@@ -1,4 +1,4 @@
-// Jobs of 002_UnityEngineRendering.
+// Jobs J002 (UnityEngine.Rendering).
 using System;
 using Il2CppInterop.Runtime;
 using UnityEngine.Rendering;

@@ -1,5 +1,5 @@
 // Stand-in for the proxy of mscorlib's System.Threading.Tasks.Task<TResult>; the non-generic Task
-// is the project's own (006_Il2CppSystemThreadingTasks).
+// is the project's own (src/Il2CppSystem/Threading/Tasks/Task.cs).
 using System;
 
 namespace Il2CppSystem.Threading.Tasks
